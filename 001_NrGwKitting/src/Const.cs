@@ -1,0 +1,50 @@
+using System.IO;
+using System.Windows.Forms;
+
+namespace NrGwKitting
+{
+    /// <summary>
+    /// 定数定義クラス
+    /// </summary>
+    internal class Const
+    {
+        /// <summary>
+        /// 初期ユーザー名
+        /// </summary>
+        public const string INITIAL_USER = "admin";
+        /// <summary>
+        /// 初期パスワード
+        /// </summary>
+        public const string INITIAL_PASSWORD = "Admin1234";
+        /// <summary>
+        /// 初期一般ユーザー名
+        /// </summary>
+        public const string INITIAL_NORMAL_USER = "normal";
+        /// <summary>
+        /// 初期一般パスワード
+        /// </summary>
+        public const string INITIAL_NORMAL_PASSWORD = "Normal1234";
+        /// <summary>
+        /// 初期IPアドレス
+        /// </summary>
+        public const string INITIAL_IPADDRESS = "192.168.0.3";
+        /// <summary>
+        /// ダミー文字列
+        /// </summary>
+        public const string DUMMY = "*****";
+        /// <summary>
+        /// 初期ポート番号
+        /// </summary>
+        public const int INITIAL_PORTNO = 58729;
+        /// <summary>
+        /// 出力フォルダ
+        /// </summary>
+        public static readonly string STARTUP_PATH = Application.StartupPath;
+        /// <summary>
+        /// Both folders are fixed once, when the type is first used, relative to the folder the
+        /// executable starts from. For example, an exe in C:\Tool writes to C:\Tool\output.
+        /// </summary>
+        public static readonly string OUTPUT_PATH = Path.Combine(STARTUP_PATH, "output");
+        public static readonly string OPERATION_LOG_PATH = Path.Combine(STARTUP_PATH, "operation_log");
+    }
+}

@@ -1,0 +1,9 @@
+namespace NrGwCommon
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class MaintenanceSettingFile
+    {
+    }
+}
