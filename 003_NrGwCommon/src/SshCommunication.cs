@@ -19,7 +19,11 @@ namespace NrGwCommon
         RECV_PROMPT,
         LOGOUT,
         LOGIN_ERROR,
-        ERROR
+        ERROR,
+        FAILED_INVALID_PARAM,
+        // 画面側で使われる別名
+        OK = SUCCESS,
+        SSH_RET_OK = SUCCESS
     }
 
     /// <summary>
