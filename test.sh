@@ -5,6 +5,9 @@ cd "$(dirname "$0")"
 dotnet build NrGw.slnx -nologo -v q
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 out=tests/bin/Debug
+# The tests start gateway stand-ins themselves; the Windows command stand-ins come first on PATH.
+export PATH="$PWD/stubs/bin:$PATH"
+export NRGW_STUB_DIR="${NRGW_STUB_DIR:-$(mktemp -d)}"
 rc=0
 mono "$runner" "$out/NrGw.Tests.dll" -xml "$out/results.xml" -noshadow || rc=$?
 # One closing line in the plain form: "tests: N passed, N failed"

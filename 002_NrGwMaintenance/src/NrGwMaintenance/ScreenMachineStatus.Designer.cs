@@ -100,6 +100,7 @@ namespace NrGwMaintenance
 			this.savelog = new System.Windows.Forms.Label();
 			this.saveLogButton = new System.Windows.Forms.Button();
 			this.Loginresult = new System.Windows.Forms.Label();
+			this.logoutButton = new System.Windows.Forms.Button();
 			this.pingStart = new System.Windows.Forms.Label();
 			this.sendStartButton = new System.Windows.Forms.Button();
 			this.timeValue = new System.Windows.Forms.Label();
@@ -862,6 +863,15 @@ namespace NrGwMaintenance
 			this.Loginresult.TabIndex = 69;
 			this.Loginresult.Text = "未接続";
 			// 
+			// logoutButton
+			// 
+			this.logoutButton.Location = new System.Drawing.Point(1150, 85);
+			this.logoutButton.Name = "logoutButton";
+			this.logoutButton.Size = new System.Drawing.Size(150, 40);
+			this.logoutButton.Text = "ログアウト";
+			this.logoutButton.UseVisualStyleBackColor = true;
+			this.logoutButton.Click += new System.EventHandler(this.setting_Click);
+			// 
 			// pingStart
 			// 
 			this.pingStart.Font = new System.Drawing.Font("メイリオ", 10F);
@@ -1362,6 +1372,7 @@ namespace NrGwMaintenance
 			this.Controls.Add(this.sendStartButton);
 			this.Controls.Add(this.pingStart);
 			this.Controls.Add(this.Loginresult);
+			this.Controls.Add(this.logoutButton);
 			this.Controls.Add(this.saveLogButton);
 			this.Controls.Add(this.savelog);
 			this.Controls.Add(this.log);
@@ -1528,6 +1539,7 @@ namespace NrGwMaintenance
 		private System.Windows.Forms.TextBox refleshIntervalValue;
 		private System.Windows.Forms.Label refleshInterval;
 		private System.Windows.Forms.Label Loginresult;
+		private System.Windows.Forms.Button logoutButton;
 		private System.Windows.Forms.Label sftpUser;
 		private System.Windows.Forms.Label sftpPass;
 		private System.Windows.Forms.Label sftpAddress;
