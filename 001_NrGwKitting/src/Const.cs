@@ -25,17 +25,17 @@ namespace NrGwKitting
         /// </summary>
         public const string INITIAL_NORMAL_PASSWORD = "Normal1234";
         /// <summary>
-        /// 初期IPアドレス
+        /// 初期IPアドレス (App.config の設定、既定値 192.168.0.3)
         /// </summary>
-        public const string INITIAL_IPADDRESS = "192.168.0.3";
+        public static readonly string INITIAL_IPADDRESS = Properties.Settings.Default.InitialIpAddress;
         /// <summary>
         /// ダミー文字列
         /// </summary>
         public const string DUMMY = "*****";
         /// <summary>
-        /// 初期ポート番号
+        /// 初期ポート番号 (App.config の設定、既定値 58729)
         /// </summary>
-        public const int INITIAL_PORTNO = 58729;
+        public static readonly int INITIAL_PORTNO = Properties.Settings.Default.InitialPortNo;
         /// <summary>
         /// 出力フォルダ
         /// </summary>

@@ -88,7 +88,7 @@ namespace NrGwKitting
                 pressEscFlg = false;
 
                 // arp情報消去
-                if (this.clearArpRecord("192.168.0.3") == false)
+                if (this.clearArpRecord(Const.INITIAL_IPADDRESS) == false)
                 {
                     // pressEscFlg is also set on this failure, likely so that a caller checking
                     // getEscFlg() treats it as an abort.
@@ -105,7 +105,7 @@ namespace NrGwKitting
                         StatusUpdate(SettingStatus.ERROR_MACHINE_NOT_FOUND);
                         return false;
                     }
-                    macAddress = this.getMacAddress("192.168.0.3");
+                    macAddress = this.getMacAddress(Const.INITIAL_IPADDRESS);
                     Thread.Sleep(100);
                 } while (macAddress == null);
                 GlobalData.settingMachineMacAddress = macAddress;
@@ -152,8 +152,8 @@ namespace NrGwKitting
             }
 
             // ログイン失敗時に再度ログインするので初期IP、ユーザー、パスワード情報を保存しておく
-            String initialIpaddress = "192.168.0.3";
-            int initialPort = 58729;
+            String initialIpaddress = Const.INITIAL_IPADDRESS;
+            int initialPort = Const.INITIAL_PORTNO;
             String loginUser = GlobalData.commonSettingData.adminUser;
             String loginPass = GlobalData.commonSettingData.adminPass;
             String normalUser = "normal";
@@ -182,7 +182,7 @@ namespace NrGwKitting
                 // The first login uses the factory credentials and switches to
                 // loginUser/loginPass; the session is then dropped and a normal login made with
                 // the new credentials, and every later re-login depends on that.
-                if (InitialLogin("192.168.0.3", 58729, "admin", "Admin1234", loginUser, loginPass) != SshReturnCode.OK)
+                if (InitialLogin(Const.INITIAL_IPADDRESS, Const.INITIAL_PORTNO, "admin", "Admin1234", loginUser, loginPass) != SshReturnCode.OK)
                 {
                     StatusUpdate(SettingStatus.ERROR_INITIAL_LOGIN);
                     return false;

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using NrGwCommon;
-using static NrGwCommon.Constants;
-using static NrGwCommon.ValueConst;
 using static NrGwCommon.InputCheck;
 
 

@@ -19,7 +19,6 @@ namespace NrGwKitting
         /// </summary>
         CommonSettingFile commonSettingFile;
 
-        private IContainer components;
         private Button import;
         private Button export;
         private Label RATlabel;
