@@ -2233,7 +2233,6 @@ namespace NrGwKitting
             this.inibutton.TabIndex = 2;
             this.inibutton.Text = "Iniファイル出力";
             this.inibutton.UseVisualStyleBackColor = true;
-            this.inibutton.Visible = false;
             this.inibutton.Click += new System.EventHandler(this.inibutton_Click);
             // 
             // label3

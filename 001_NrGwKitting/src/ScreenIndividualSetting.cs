@@ -764,20 +764,18 @@ namespace NrGwKitting
             {
                 if (pressed_x == 0)
                 {
-                    // numberOfSetting is adjusted by one on every change of a Check cell, not
-                    // recounted. It stays correct only if every change to a Check cell raises
-                    // exactly one event. Any exception here is swallowed.
-                    bool flag = Convert.ToBoolean(dataGridView1[pressed_x, pressed_y].Value);
-                    if (flag == true)
+                    // numberOfSetting is recounted from the Check cells: setting a cell to the
+                    // value it already holds (全選択, import) raises this event too. Any exception
+                    // here is swallowed.
+                    GlobalData.numberOfSetting = 0;
+                    foreach (DataGridViewRow row in dataGridView1.Rows)
                     {
-                        GlobalData.numberOfSetting++;
-                        ChkCountValue.Text = GlobalData.numberOfSetting.ToString() + "台";
+                        if (Convert.ToBoolean(row.Cells[pressed_x].Value))
+                        {
+                            GlobalData.numberOfSetting++;
+                        }
                     }
-                    else if (flag == false)
-                    {
-                        GlobalData.numberOfSetting--;
-                        ChkCountValue.Text = GlobalData.numberOfSetting.ToString() + "台";
-                    }
+                    ChkCountValue.Text = GlobalData.numberOfSetting.ToString() + "台";
                 }
             }
             catch
