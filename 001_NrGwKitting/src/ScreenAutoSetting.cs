@@ -79,6 +79,7 @@ namespace NrGwKitting
                 bool result = await Task.Run(() => KittingCommand.Instance().SettingSequence());
                 if (result)
                 {
+                    KittingCommand.Instance().StatusUpdate(SettingStatus.COMPLETE);
                     kittingLog.OutputKittingStatus("設定成功", logTime);
                     GlobalData.nmsoutput = true;
                     GlobalData.nmsValid = true;
