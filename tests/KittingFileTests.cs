@@ -8,7 +8,7 @@ using Maintenance = NrGwMaintenance;
 
 namespace NrGw.Tests
 {
-    [Collection("files beside the exe")]
+    [Collection("shared tool state")]
     public class KittingFileTests : IDisposable
     {
         private static readonly Encoding Sjis = Encoding.GetEncoding("Shift_JIS");

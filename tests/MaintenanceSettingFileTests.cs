@@ -5,7 +5,7 @@ using Xunit;
 
 namespace NrGw.Tests
 {
-    [Collection("files beside the exe")]
+    [Collection("shared tool state")]
     public class MaintenanceSettingFileTests : IDisposable
     {
         private readonly string iniPath = AppDomain.CurrentDomain.BaseDirectory + "maintenance.ini";
