@@ -113,6 +113,8 @@ class Unit:
                 "RX overflows: 0", "TX overflows: 0"]
 
     def status(self, what):
+        if what in ("cellular statistics", "eth statistics"):
+            return self.counters()
         c = self.cfg
         j = random.randint(-3, 3)
         table = {
@@ -124,8 +126,6 @@ class Unit:
             "cellular ipconfig": ["Connection Status: Connected", "Connection Time: " + self.uptime(),
                                   "IP Address: 10.0.0.2", "Subnet Mask: 255.255.255.0",
                                   "DNS Server Address: 10.0.0.53", "Default Gateway: 10.0.0.1"],
-            "cellular statistics": self.counters(),
-            "eth statistics": self.counters(),
             "eth link": ["up"],
             "usb link": ["down"],
             "serial_number": [self.serial, "HW: stub"],
