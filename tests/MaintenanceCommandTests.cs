@@ -1,9 +1,13 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using NrGwCommon;
 using NrGwMaintenance;
 using Xunit;
 
 namespace NrGw.Tests
 {
+    [Collection("shared tool state")]
     public class MaintenanceCommandTests
     {
         [Fact]
@@ -69,6 +73,27 @@ namespace NrGw.Tests
                 {
                     command.Logout();
                 }
+            }
+        }
+
+        [Fact]
+        public void LogoutButton_ShowsTheConnectionScreenNotConnected()
+        {
+            using (new GatewayStub("127.0.0.61", "--admin-password", "Kitting#1"))
+            using (var main = new ScreenMain())
+            {
+                MaintenanceCommand command = MaintenanceCommand.Instance();
+                Assert.Equal(SshReturnCode.OK, command.Login("127.0.0.61", GatewayStub.Port, "admin", "Kitting#1"));
+                main.LoginLavelChange("接続済");
+                TabControl tabs = main.Controls.OfType<TabControl>().Single();
+                tabs.SelectedIndex = 1;
+
+                typeof(ScreenMachineStatus).GetMethod("setting_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(main.machineStatus, new object[] { null, null });
+
+                Assert.Equal("未接続", main.machineconnect.Controls.Find("Loginresult", true).Single().Text);
+                Assert.Equal(0, tabs.SelectedIndex);
+                Assert.False(command.isConnected());
             }
         }
     }

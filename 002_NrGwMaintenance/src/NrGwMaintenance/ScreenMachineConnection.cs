@@ -72,8 +72,9 @@ namespace NrGwMaintenance
                 }
 
                 // The loop keeps polling while the status label reads "接続済". Set, or anything else
-                // that changes Loginresult.Text, ends it at the next check, and so do a failed
-                // status update or a lost connection.
+                // that changes Loginresult.Text (the logout), ends it at the next check or right
+                // after the round, without the error box; a failed status update or a lost
+                // connection ends it with the box.
                 while (Loginresult.Text == "接続済")
                 {
                     bool errFlg = false;
@@ -84,6 +85,10 @@ namespace NrGwMaintenance
                         ret_com = MaintenanceCommand.Instance().SettingSequence();
 
                     });
+                    if (Loginresult.Text != "接続済")
+                    {
+                        break;
+                    }
                     // When SettingSequence returns false, StatusUpdate is skipped for this round.
                     // The loop still ends only if the connection is gone.
                     if (ret_com == true)
@@ -118,6 +123,7 @@ namespace NrGwMaintenance
                         System.Threading.Thread.Sleep(GlobalData.refleshInterval * 1000);
                     });
                 }
+                LoginButton.Enabled = true;
             }
             else
             {

@@ -56,7 +56,9 @@ namespace NrGwMaintenance
 
 		private void setting_Click(object sender, EventArgs e)
 		{
-			// The shared SSH session is logged out before the main screen switches back to login.
+			// The label goes to 未接続 first, so the polling loop ends without the error box; then
+			// the shared SSH session is logged out and the main screen switches back to login.
+			main.LoginLavelChange("未接続");
 			SshCommunication sshCommon = MaintenanceCommand.Instance();
 			sshCommon.Logout();
 			main.LoginEnabled();

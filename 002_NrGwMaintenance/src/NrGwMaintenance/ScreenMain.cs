@@ -50,6 +50,7 @@ namespace NrGwMaintenance
 
         public void LoginEnabled()
         {
+            tabControl1.SelectedIndex = 0;
             machineconnect.Visible = true;
             machineStatus.Visible = false;
         }
@@ -101,6 +102,7 @@ namespace NrGwMaintenance
 
             //厳密には、ログインは終了かどうかは問わないので
             MaintenanceCommand.Instance().Logout();
+            MaintenanceCommand.Instance().CliLogEnd();
             // User最終設定を保存
             MaintenanceTool.Properties.Settings.Default.WindowState = this.WindowState;
             MaintenanceTool.Properties.Settings.Default.WindowPosition = Location;
