@@ -80,6 +80,9 @@ namespace NrGw.Tests
         {
             Assert.Equal(E.NONE, InputCheck.IpAddrCheck("192.168.0.10", "192.168.0.20"));
             Assert.Equal(E.REVERSE, InputCheck.IpAddrCheck("192.168.0.20", "192.168.0.10"));
+            // a higher octet that already orders the range decides it, whatever the lower ones hold
+            Assert.Equal(E.NONE, InputCheck.IpAddrCheck("192.168.0.200", "192.168.1.10"));
+            Assert.Equal(E.REVERSE, InputCheck.IpAddrCheck("192.168.1.10", "192.168.0.200"));
             Assert.Equal(E.FORMAT, InputCheck.IpAddrCheck("192.168.0", "192.168.0.10"));
         }
 

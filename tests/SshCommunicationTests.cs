@@ -29,6 +29,9 @@ namespace NrGw.Tests
                 var command = new Command();
                 Assert.Equal(SshReturnCode.LOGIN_ERROR, command.Login("127.0.0.12", GatewayStub.Port, "admin", "Wrong#123"));
                 Assert.Equal(SshReturnCode.SUCCESS, command.Login("127.0.0.12", GatewayStub.Port, "admin", "Kitting#1"));
+                // ping succeeds only when the target answered
+                Assert.True(command.Ping("127.0.0.12", 2));
+                Assert.False(command.Ping("127.0.0.250", 2));
                 var lines = new List<string>();
                 // the prompt comes back where a password request was awaited
                 Assert.Equal(SshReturnCode.RECV_PROMPT, command.CommandProc("rat 4G", ref lines, "", "Enter password: "));

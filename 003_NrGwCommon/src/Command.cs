@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace NrGwCommon
@@ -2388,13 +2389,20 @@ namespace NrGwCommon
             // The target is placed last and unquoted, after the -c, -i and -s options. The
             // defaults produce "ping -c 4 -i 1 -s 56 <target>".
             command = string.Format("{0} -c {1} -i {2} -s {3} {4}", command, count, interval, size, target);
-            if (CommandProc(command, ref lines, "", "") != SshReturnCode.SUCCESS)
+            // The wait for the prompt covers count probes sent interval seconds apart.
+            if (CommandProc(command, ref lines, "", null, count * interval + 10) != SshReturnCode.SUCCESS)
             {
                 DebugLog.Error(string.Format("\"{0}\"実行失敗", command));
                 return false;
             }
-            // Only the transport result decides the outcome: the ping output in lines is not
-            // inspected, so true means the command ran, not that the target answered.
+            // True only when the summary line ("4 packets transmitted, 4 packets received, ...")
+            // counts at least one reply.
+            Match received = Regex.Match(string.Join("\n", lines), @"(\d+) (packets )?received");
+            if (!received.Success || int.Parse(received.Groups[1].Value) == 0)
+            {
+                DebugLog.Warn(string.Format("\"{0}\"結果異常", command));
+                return false;
+            }
             return true;
         }
     }

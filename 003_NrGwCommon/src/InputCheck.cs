@@ -469,15 +469,15 @@ namespace NrGwCommon
                 {
                     checkresult = Error.REVERSE;
                 }
-                else if (second_min > second_max)
+                else if (first_min == first_max && second_min > second_max)
                 {
                     checkresult = Error.REVERSE;
                 }
-                else if (third_min > third_max)
+                else if (first_min == first_max && second_min == second_max && third_min > third_max)
                 {
                     checkresult = Error.REVERSE;
                 }
-                else if (fourth_min > fourth_max)
+                else if (first_min == first_max && second_min == second_max && third_min == third_max && fourth_min > fourth_max)
                 {
                     checkresult = Error.REVERSE;
                 }

@@ -477,6 +477,7 @@ namespace NrGwCommon
             proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
 
             proc.Start();
+            proc.Dispose();
         }
 
         //Openssh-serverサービス停止
@@ -491,6 +492,7 @@ namespace NrGwCommon
             proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
 
             proc.Start();
+            proc.Dispose();
         }
     }
 }

@@ -75,7 +75,9 @@ class Unit:
         sock.listen(8)
         with self.lock:
             for old in list(self.listeners):
-                self.listeners.pop(old).close()
+                moved = self.listeners.pop(old)
+                moved.shutdown(socket.SHUT_RDWR)     # wakes accept_loop, so the address is free
+                moved.close()
                 self.unregister(old[0])
             self.listeners[(ip, port)] = sock
             self.register(ip)
@@ -92,6 +94,15 @@ class Unit:
             os.remove(os.path.join(self.stub_dir, "arp", ip))
         except FileNotFoundError:
             pass
+
+    def answers(self, ip):
+        """A stand-in up at ip answers a ping from the unit, as the arp and ping stand-ins see it."""
+        try:
+            with open(os.path.join(self.stub_dir, "arp", ip)) as f:
+                os.kill(int(f.read().split()[1]), 0)
+            return True
+        except (OSError, ValueError, IndexError):
+            return False
 
     def shutdown(self, *_):
         for ip, _port in list(self.listeners):
@@ -375,9 +386,10 @@ def sftp(s, u, c, a, setter):
 def cmd_ping(s, u, c, a, setter):
     count = int(a[a.index("-c") + 1]) if "-c" in a and is_int(a[a.index("-c") + 1], 1) else 4
     target = a[-1] if a else ""
+    got = count if u.answers(target) else 0
     lines = ["PING %s 56 data bytes" % target]
-    lines += ["64 bytes from %s: seq=%d ttl=64 time=1.0 ms" % (target, i) for i in range(count)]
-    lines += ["%d packets transmitted, %d packets received, 0%% packet loss" % (count, count)]
+    lines += ["64 bytes from %s: seq=%d ttl=64 time=1.0 ms" % (target, i) for i in range(got)]
+    lines += ["%d packets transmitted, %d packets received, %d%% packet loss" % (count, got, 100 - 100 * got // count)]
     return lines
 
 
