@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using NrGwCommon;
@@ -111,6 +112,34 @@ namespace NrGw.Tests
                 Assert.Equal("SN-T-3101,020000003101,unit31,,grp-unit31,,,host-unit31,127.0.0.32,50032,8443",
                     File.ReadAllLines(nms, Encoding.GetEncoding("Shift_JIS"))[1]);
                 File.Delete(nms);
+
+                // an export that fails (no unit left to list) keeps the unsaved-NMS reminder
+                GlobalData.settingDeviceList.Clear();
+                GlobalData.nmsoutput = true;
+                using (var dialogs = new DialogDriver())
+                {
+                    typeof(ScreenIndividualSetting).GetMethod("nmsFileExport_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(ScreenMain.individualSetting, new object[] { null, null });
+                    Assert.Equal(1, dialogs.MessageBoxes);
+                }
+                Assert.True(GlobalData.nmsoutput);
+                GlobalData.nmsoutput = false;
+            }
+        }
+
+        [Fact]
+        public void IndividualGrid_SelectAllThenDeselectAllCountsTheCheckedRows()
+        {
+            using (new KittingScreen())
+            {
+                MethodInfo checkAll = typeof(ScreenIndividualSetting).GetMethod("checkAll_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                ScreenIndividualSetting screen = ScreenMain.individualSetting;
+                DataGridView grid = screen.Controls.Find("dataGridView1", true).OfType<DataGridView>().Single();
+                grid.Rows[0].Cells["チェック"].Value = true;
+                checkAll.Invoke(screen, new object[] { null, null });
+                Assert.Equal(grid.Rows.Count, GlobalData.numberOfSetting);
+                checkAll.Invoke(screen, new object[] { null, null });
+                Assert.Equal(0, GlobalData.numberOfSetting);
             }
         }
 
@@ -210,6 +239,11 @@ namespace NrGw.Tests
             using (new GatewayStub("127.0.0.35", "--mac", "02:00:00:aa:35:01"))
             {
                 Assert.Equal("020000AA3501", Kitting.getMacAddress("127.0.0.35"));
+                // the entry is deleted by the time clearArpRecord returns, before the next poll
+                string arpLog = Path.Combine(Environment.GetEnvironmentVariable("NRGW_STUB_DIR") ?? "/tmp/nrgw-stub", "arp.log");
+                File.Delete(arpLog);
+                Assert.True(Kitting.clearArpRecord("127.0.0.35"));
+                Assert.True(File.Exists(arpLog) && File.ReadAllText(arpLog).Contains("-d 127.0.0.35"));
             }
             Assert.Null(Kitting.getMacAddress("127.0.0.35"));
         }

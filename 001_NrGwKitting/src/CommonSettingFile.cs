@@ -115,12 +115,13 @@ namespace NrGwKitting
 
             if (ofd.ShowDialog() == DialogResult.OK)
             {
+                StreamReader sr = null;
                 try
                 {
                     // The file is read as Shift-JIS so that the Japanese header written by
                     // FileExport decodes correctly. Only the first two lines are ever read;
                     // anything after them is ignored.
-                    StreamReader sr = new StreamReader(ofd.FileName, sjisEnc);    // ファイル読み込み
+                    sr = new StreamReader(ofd.FileName, sjisEnc);    // ファイル読み込み
                     // The header line is skipped without being compared against COMMONCONFIGITEMS,
                     // so columns are identified only by their position.
                     sr.ReadLine();      // 1行目の項目行を読み取る
@@ -457,6 +458,10 @@ namespace NrGwKitting
                 }
                 catch
                 {
+                    if (sr != null)
+                    {
+                        sr.Close();
+                    }
                     return Error.OTHER;
                 }
                 // From here on, every field has passed its check. Text fields are copied as they

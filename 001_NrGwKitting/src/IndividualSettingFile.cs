@@ -123,10 +123,10 @@ namespace NrGwKitting
             //この処理で キャンセル かファイルを選択するか
             if (open.ShowDialog() == DialogResult.OK)
             {
-
+                StreamReader individualSettingDataReader = null;
                 try
                 {
-                    StreamReader individualSettingDataReader = new StreamReader(open.FileName, code);
+                    individualSettingDataReader = new StreamReader(open.FileName, code);
 
                     //項目は飛ばす
                     individualSettingDataReader.ReadLine();
@@ -210,6 +210,14 @@ namespace NrGwKitting
                             return Error.HOST;   //例外処理
                         }
 
+                        // An empty MAC is allowed; a given one must be 12 hex digits, as in the grid.
+                        val2 = InputCheck.MacFormatCheck(val[7], 12); //MACアドレス
+                        if (val2 != InputCheck.Error.NONE && val2 != InputCheck.Error.EMPTY)
+                        {
+                            individualSettingDataReader.Close();
+                            return Error.MAC;   //例外処理
+                        }
+
                         individualSettingDatas[i2].check = temp_check;
                         individualSettingDatas[i2].systeminfo = val[1];
                         individualSettingDatas[i2].basename = val[2];
@@ -218,9 +226,8 @@ namespace NrGwKitting
                         individualSettingDatas[i2].machine = val[5];
                         individualSettingDatas[i2].host = val[6];
                         individualSettingDatas[i2].macaddress = val[7];
-                        // The MAC address field is stored without any format check. One non-empty
-                        // MAC in any row is enough to turn MAC-address mode on for the whole
-                        // import.
+                        // One non-empty MAC in any row is enough to turn MAC-address mode on for the
+                        // whole import.
                         if (!string.IsNullOrEmpty(val[7]))
                         {
                             mac = true;
@@ -235,8 +242,11 @@ namespace NrGwKitting
                 }
                 catch
                 {
-                    // Read errors and a null ReadLine both end here. The reader is not closed on
-                    // this path.
+                    // Read errors and a null ReadLine both end here.
+                    if (individualSettingDataReader != null)
+                    {
+                        individualSettingDataReader.Close();
+                    }
                     return IndividualSettingFile.Error.OTHER;
                 }
 

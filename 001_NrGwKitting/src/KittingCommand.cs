@@ -403,8 +403,11 @@ namespace NrGwKitting
 
                         }
                         ipaddress = ethIP;
-                        // The result of this login is not checked, unlike the other re-logins.
-                        Login(ipaddress, portNum, loginUser, loginPass);
+                        if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.OK)
+                        {
+                            StatusUpdate(SettingStatus.ERROR_LAN_PARAM_SETTING);
+                            return false;
+                        }
                     }
                 }
                 
@@ -1081,6 +1084,7 @@ namespace NrGwKitting
             // address so arp may have an entry. Until it does, this returns null and the caller's
             // loop tries again.
             procPing.Start();
+            procPing.Dispose();
 
             // ARP発行
             Process procArp = new Process();
@@ -1093,6 +1097,7 @@ namespace NrGwKitting
 
             // MACアドレス分析
             String result = procArp.StandardOutput.ReadToEnd();
+            procArp.Dispose();
             // The IP is inserted into the regex unescaped, so each dot matches any character; the
             // first group is the non-space token after the address in the arp output, i.e. the
             // physical-address column.
@@ -1128,13 +1133,19 @@ namespace NrGwKitting
             procArp.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             try
             {
-                // Success here only means the process started. A refused elevation prompt throws
-                // and returns false, but the exit code of arp is never checked.
+                // arp is waited for, so the entry is gone before the caller polls the address
+                // again. A refused elevation prompt throws and returns false; the exit code of
+                // arp is not checked.
                 procArp.Start();
+                procArp.WaitForExit();
             }
             catch
             {
                 return false;
+            }
+            finally
+            {
+                procArp.Dispose();
             }
             return true;
         }

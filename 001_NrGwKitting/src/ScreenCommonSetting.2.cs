@@ -550,6 +550,7 @@ namespace NrGwKitting
                         // Each line is split on tabs into the cells of that line, so string_array2
                         // holds the lines as rows and the tab-separated values as columns.
                         string_array2[count] = item1.Split('\t');
+                        count++;
                     }
 
                     //貼り付け矛盾チェック　コピーデータのチェックをしている

@@ -705,7 +705,7 @@ namespace NrGwKitting
                     e.Cancel = true;
                     break;
                 case Error.OVER:
-                    MessageBoxOver(24);
+                    MessageBoxOver(24, 3);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:

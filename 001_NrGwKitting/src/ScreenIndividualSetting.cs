@@ -134,12 +134,11 @@ namespace NrGwKitting
         /// <param name="sender"></param>
         private void nmsFileExport_Click(object sender, EventArgs e)
         {
-            // Cleared before output is attempted, so the unsaved-NMS prompt in startLogin_Click
-            // stays off even if this export fails.
-            GlobalData.nmsoutput = false;
-
+            // Cleared only after a successful output, so the unsaved-NMS prompt in startLogin_Click
+            // stays on when this export fails.
             if (nmsRegistFile.NmsOutput())
             {
+                GlobalData.nmsoutput = false;
                 MessageBox.Show("ファイル出力しました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
@@ -179,8 +178,8 @@ namespace NrGwKitting
         private void LoadIndividualConfig()
         {
             int i = 0;
-            // Writing cells here raises CellValueChanged. For the Check column, each change moves
-            // numberOfSetting by one.
+            // Writing cells here raises CellValueChanged. For the Check column, each change recounts
+            // numberOfSetting.
             foreach (DataGridViewRow dgvrow in dataGridView1.Rows)
             {
                 dgvrow.Cells["チェック"].Value = GlobalData.individualSettingData[i].check;
@@ -434,7 +433,7 @@ namespace NrGwKitting
                                 break;
                             case 8:
                                 error = NrGwCommon.InputCheck.NmsStrFormatCheck(pasteVal, 126, 8);
-                                if ((error == NrGwCommon.InputCheck.Error.NONE) || (error == NrGwCommon.InputCheck.Error.NONE))
+                                if ((error == NrGwCommon.InputCheck.Error.NONE) || (error == NrGwCommon.InputCheck.Error.NONENTRY))
                                 {
                                     try
                                     {
