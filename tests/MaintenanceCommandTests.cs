@@ -96,5 +96,22 @@ namespace NrGw.Tests
                 Assert.False(command.isConnected());
             }
         }
+
+        [Fact]
+        public void Closing_SavesAMinimizedWindowAsNormal()
+        {
+            using (var main = new ScreenMain())
+            {
+                main.WindowState = FormWindowState.Minimized;
+                using (new DialogDriver())
+                {
+                    typeof(ScreenMain).GetMethod("ScreenMain_FormClosing", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(main, new object[] { main, new FormClosingEventArgs(CloseReason.UserClosing, false) });
+                }
+                System.Type settings = typeof(ScreenMain).Assembly.GetType("MaintenanceTool.Properties.Settings");
+                object saved = settings.GetProperty("Default").GetValue(null);
+                Assert.Equal(FormWindowState.Normal, settings.GetProperty("WindowState").GetValue(saved));
+            }
+        }
     }
 }

@@ -805,8 +805,8 @@ namespace NrGwMaintenance
 				timeMin = 0;
 			}
 			// The average divides the summed round-trip times of successful replies by the number
-			// of probes sent. The divisor is forced to 1 when nothing was sent.
-			pingTimeValue.Text = String.Format("{0} ms/ {1} ms/ {2} ms", timeMin, timeaverage / (result.Count > 0 ? result.Count : 1), timeMax);
+			// of those replies. The divisor is forced to 1 when none came back.
+			pingTimeValue.Text = String.Format("{0} ms/ {1} ms/ {2} ms", timeMin, timeaverage / (successCount > 0 ? successCount : 1), timeMax);
 
 			sendStartButton.Enabled = true;
 		}

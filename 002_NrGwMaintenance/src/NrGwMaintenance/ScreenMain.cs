@@ -103,10 +103,11 @@ namespace NrGwMaintenance
             //厳密には、ログインは終了かどうかは問わないので
             MaintenanceCommand.Instance().Logout();
             MaintenanceCommand.Instance().CliLogEnd();
-            // User最終設定を保存
-            MaintenanceTool.Properties.Settings.Default.WindowState = this.WindowState;
-            MaintenanceTool.Properties.Settings.Default.WindowPosition = Location;
-            MaintenanceTool.Properties.Settings.Default.WindowSize = Size;
+            // User最終設定を保存 (a minimized window is saved as Normal with its restored bounds)
+            bool minimized = this.WindowState == FormWindowState.Minimized;
+            MaintenanceTool.Properties.Settings.Default.WindowState = minimized ? FormWindowState.Normal : this.WindowState;
+            MaintenanceTool.Properties.Settings.Default.WindowPosition = minimized ? RestoreBounds.Location : Location;
+            MaintenanceTool.Properties.Settings.Default.WindowSize = minimized ? RestoreBounds.Size : Size;
             // Persists the three user-scoped values so that ScreenMain_Load restores them on the
             // next start.
             MaintenanceTool.Properties.Settings.Default.Save();
