@@ -2390,7 +2390,7 @@ namespace NrGwCommon
             // defaults produce "ping -c 4 -i 1 -s 56 <target>".
             command = string.Format("{0} -c {1} -i {2} -s {3} {4}", command, count, interval, size, target);
             // The wait for the prompt covers count probes sent interval seconds apart.
-            if (CommandProc(command, ref lines, "", null, count * interval + 10) != SshReturnCode.SUCCESS)
+            if (CommandProc(command, ref lines, "", null, count * interval + DEFAULT_OUTPUT_WAIT_TIME) != SshReturnCode.SUCCESS)
             {
                 DebugLog.Error(string.Format("\"{0}\"実行失敗", command));
                 return false;

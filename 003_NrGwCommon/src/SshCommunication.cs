@@ -37,7 +37,7 @@ namespace NrGwCommon
         private StreamReader sr;
         private StreamWriter sw;
         private const int OUTPUT_CHECK_INTERVAL = 50;
-        private const int DEFAULT_OUTPUT_WAIT_TIME = 10;
+        protected const int DEFAULT_OUTPUT_WAIT_TIME = 10;
 
         /// <summary>
         /// OutputCheck matches this with trailing whitespace trimmed.
