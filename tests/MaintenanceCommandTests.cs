@@ -16,7 +16,7 @@ namespace NrGw.Tests
             using (new GatewayStub("127.0.0.13", "--admin-password", "Kitting#1", "--serial", "SN-T-13", "--mac", "02:00:00:00:00:13"))
             {
                 MaintenanceCommand command = MaintenanceCommand.Instance();
-                Assert.Equal(SshReturnCode.OK, command.Login("127.0.0.13", GatewayStub.Port, "admin", "Kitting#1"));
+                Assert.Equal(SshReturnCode.SUCCESS, command.Login("127.0.0.13", GatewayStub.Port, "admin", "Kitting#1"));
                 try
                 {
                     Assert.True(command.SettingSequence());
@@ -60,7 +60,7 @@ namespace NrGw.Tests
             using (new GatewayStub("127.0.0.14", "--admin-password", "Kitting#1"))
             {
                 MaintenanceCommand command = MaintenanceCommand.Instance();
-                Assert.Equal(SshReturnCode.OK, command.Login("127.0.0.14", GatewayStub.Port, "admin", "Kitting#1"));
+                Assert.Equal(SshReturnCode.SUCCESS, command.Login("127.0.0.14", GatewayStub.Port, "admin", "Kitting#1"));
                 try
                 {
                     Assert.Equal("22", command.ShowStatusSftpPortno());
@@ -83,7 +83,7 @@ namespace NrGw.Tests
             using (var main = new ScreenMain())
             {
                 MaintenanceCommand command = MaintenanceCommand.Instance();
-                Assert.Equal(SshReturnCode.OK, command.Login("127.0.0.61", GatewayStub.Port, "admin", "Kitting#1"));
+                Assert.Equal(SshReturnCode.SUCCESS, command.Login("127.0.0.61", GatewayStub.Port, "admin", "Kitting#1"));
                 main.LoginLavelChange("接続済");
                 TabControl tabs = main.Controls.OfType<TabControl>().Single();
                 tabs.SelectedIndex = 1;

@@ -137,17 +137,17 @@ namespace NrGwKitting
                         sr.Close();
                         return Error.CSV;
                     }
-                    if (InputCheck.RatCheck(commonSetting[0]) != InputCheck.Error.OK)
+                    if (InputCheck.RatCheck(commonSetting[0]) != InputCheck.Error.NONE)
                     {
                         sr.Close();
                         return Error.RAT;
                     }
-                    if (InputCheck.NmsStrFormatCheck(commonSetting[1], 32, 999) != InputCheck.Error.OK)
+                    if (InputCheck.NmsStrFormatCheck(commonSetting[1], 32, 999) != InputCheck.Error.NONE)
                     {
                         sr.Close();
                         return Error.APN;
                     }
-                    if (InputCheck.AuthTypeCheck(commonSetting[2]) != InputCheck.Error.OK)
+                    if (InputCheck.AuthTypeCheck(commonSetting[2]) != InputCheck.Error.NONE)
                     {
                         sr.Close();
                         return Error.AUTHTYPE;
@@ -158,13 +158,13 @@ namespace NrGwKitting
                     // and each default at the bottom belongs to the switch at the same depth.
                     switch (InputCheck.CommonUsernameFormatCheck(commonSetting[3],32))
                     {
-                        case InputCheck.Error.OK:
+                        case InputCheck.Error.NONE:
                         case InputCheck.Error.EMPTY:
                             switch (InputCheck.SimplePasswordCheck(commonSetting[4], 32, 3))
                             {
-                                case InputCheck.Error.OK:
+                                case InputCheck.Error.NONE:
                                 case InputCheck.Error.EMPTY:
-                                    if (InputCheck.PdpTypeCheck(commonSetting[5]) != InputCheck.Error.OK)
+                                    if (InputCheck.PdpTypeCheck(commonSetting[5]) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.PDPTYPE;
@@ -172,49 +172,49 @@ namespace NrGwKitting
                                     // NumCheck is given a bound of 3600000 and a second argument
                                     // of -1 here. This differs from the LED fields that follow,
                                     // which are given 1 as their second argument.
-                                    if (InputCheck.NumCheck(commonSetting[6], 3600000, -1) != InputCheck.Error.OK)
+                                    if (InputCheck.NumCheck(commonSetting[6], 3600000, -1) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.FLUSHMODE;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[7], 10000, 1) != InputCheck.Error.OK)
+                                    if (InputCheck.NumCheck(commonSetting[7], 10000, 1) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.FLUSHCYCLE;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[8], 1000, 1) != InputCheck.Error.OK)
+                                    if (InputCheck.NumCheck(commonSetting[8], 1000, 1) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LEDOFF;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[9], 1000, 1) != InputCheck.Error.OK)
+                                    if (InputCheck.NumCheck(commonSetting[9], 1000, 1) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LEDON;
                                     }
                                     // Light-off counts for levels 4 down to 0 are each checked
                                     // against the bounds 4 and 0.
-                                    if (InputCheck.NumCheck(commonSetting[10], 4, 0) != InputCheck.Error.OK)
+                                    if (InputCheck.NumCheck(commonSetting[10], 4, 0) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV4;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[11], 4, 0) != InputCheck.Error.OK)
+                                    if (InputCheck.NumCheck(commonSetting[11], 4, 0) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV3;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[12], 4, 0) != InputCheck.Error.OK)
+                                    if (InputCheck.NumCheck(commonSetting[12], 4, 0) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV2;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[13], 4, 0) != InputCheck.Error.OK)
+                                    if (InputCheck.NumCheck(commonSetting[13], 4, 0) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV1;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[14], 4, 0) != InputCheck.Error.OK)
+                                    if (InputCheck.NumCheck(commonSetting[14], 4, 0) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV0;
@@ -224,37 +224,37 @@ namespace NrGwKitting
                                     // its values as RSRP then RSRQ for each level, so 15, 17, 19
                                     // and 21 are RSRP, and 16, 18, 20 and 22 are RSRQ. The NR
                                     // block, columns 23 to 30, uses the same layout.
-                                    if (InputCheck.RadioWaveCheck(commonSetting[15], commonSetting[17], commonSetting[19], commonSetting[21]) != InputCheck.Error.OK)
+                                    if (InputCheck.RadioWaveCheck(commonSetting[15], commonSetting[17], commonSetting[19], commonSetting[21]) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LTERSRP;
                                     }
-                                    if (InputCheck.RadioWaveCheck(commonSetting[16], commonSetting[18], commonSetting[20], commonSetting[22]) != InputCheck.Error.OK)
+                                    if (InputCheck.RadioWaveCheck(commonSetting[16], commonSetting[18], commonSetting[20], commonSetting[22]) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LTERSRQ;
                                     }
-                                    if (InputCheck.RadioWaveCheck(commonSetting[23], commonSetting[25], commonSetting[27], commonSetting[29]) != InputCheck.Error.OK)
+                                    if (InputCheck.RadioWaveCheck(commonSetting[23], commonSetting[25], commonSetting[27], commonSetting[29]) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.NRSSRSRP;
                                     }
-                                    if (InputCheck.RadioWaveCheck(commonSetting[24], commonSetting[26], commonSetting[28], commonSetting[30]) != InputCheck.Error.OK)
+                                    if (InputCheck.RadioWaveCheck(commonSetting[24], commonSetting[26], commonSetting[28], commonSetting[30]) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.NRSSRSRQ;
                                     }
-                                    if (InputCheck.IpFormatCheck(commonSetting[31]) != InputCheck.Error.OK)
+                                    if (InputCheck.IpFormatCheck(commonSetting[31]) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.ETHIP;
                                     }
-                                    if (InputCheck.IpFormatCheck(commonSetting[32]) != InputCheck.Error.OK)
+                                    if (InputCheck.IpFormatCheck(commonSetting[32]) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.ETHSUBNET;
                                     }
-                                    if (InputCheck.IpFormatCheck(commonSetting[33]) != InputCheck.Error.OK)
+                                    if (InputCheck.IpFormatCheck(commonSetting[33]) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.ETHGW;
@@ -263,28 +263,28 @@ namespace NrGwKitting
                                     // extra argument. Its role is decided inside InputCheck.
                                     switch (InputCheck.UserCheck(commonSetting[34], 24, "normal"))
                                     {
-                                        case InputCheck.Error.OK:
+                                        case InputCheck.Error.NONE:
                                         case InputCheck.Error.EMPTY:
-                                            if (InputCheck.PasswordCheck(commonSetting[35], 24, 3, "Normal1234") != InputCheck.Error.OK)
+                                            if (InputCheck.PasswordCheck(commonSetting[35], 24, 3, "Normal1234") != InputCheck.Error.NONE)
                                             {
                                                 sr.Close();
                                                 return Error.NORMALPASS;
                                             }
                                             switch (InputCheck.UserCheck(commonSetting[36], 24, "admin"))
                                             {
-                                                case InputCheck.Error.OK:
+                                                case InputCheck.Error.NONE:
                                                 case InputCheck.Error.EMPTY:
-                                                    if (InputCheck.PasswordCheck(commonSetting[37], 24, 3, "Admin1234") != InputCheck.Error.OK)
+                                                    if (InputCheck.PasswordCheck(commonSetting[37], 24, 3, "Admin1234") != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.ADMINPASS;
                                                     }
-                                                    if (InputCheck.EnabledCheck(commonSetting[38]) != InputCheck.Error.OK)
+                                                    if (InputCheck.EnabledCheck(commonSetting[38]) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.DHCPENABLED;
                                                     }
-                                                    if (InputCheck.NumCheck(commonSetting[39], 86400, 60) != InputCheck.Error.OK)
+                                                    if (InputCheck.NumCheck(commonSetting[39], 86400, 60) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.DHCPLEASE;
@@ -292,27 +292,27 @@ namespace NrGwKitting
                                                     // The DHCP start and end addresses are checked
                                                     // together in a single call. A failure in either one
                                                     // reports DHCPIP.
-                                                    if (InputCheck.IpAddrCheck(commonSetting[40], commonSetting[41]) != InputCheck.Error.OK)
+                                                    if (InputCheck.IpAddrCheck(commonSetting[40], commonSetting[41]) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.DHCPIP;
                                                     }
-                                                    if (InputCheck.EnabledCheck(commonSetting[42]) != InputCheck.Error.OK)
+                                                    if (InputCheck.EnabledCheck(commonSetting[42]) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.LINKPATHENABLE;
                                                     }
-                                                    if (InputCheck.NumCheck(commonSetting[43], 60, 0) != InputCheck.Error.OK)
+                                                    if (InputCheck.NumCheck(commonSetting[43], 60, 0) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.LINKDETECTION;
                                                     }
-                                                    if (InputCheck.NatTypeCheck(commonSetting[44]) != InputCheck.Error.OK)
+                                                    if (InputCheck.NatTypeCheck(commonSetting[44]) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.NATTYPE;
                                                     }
-                                                    if (InputCheck.EnabledCheck(commonSetting[45]) != InputCheck.Error.OK)
+                                                    if (InputCheck.EnabledCheck(commonSetting[45]) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.PORTMAPENABLE;
@@ -326,7 +326,7 @@ namespace NrGwKitting
                                                     // not which entry failed.
                                                     for (int i = 0; i < 10; i++)
                                                     {
-                                                        if (InputCheck.IpFormatCheck(commonSetting[46 + i * 3]) != InputCheck.Error.OK)
+                                                        if (InputCheck.IpFormatCheck(commonSetting[46 + i * 3]) != InputCheck.Error.NONE)
                                                         {
                                                             sr.Close();
                                                             return Error.PORTMAPIP;
@@ -334,7 +334,7 @@ namespace NrGwKitting
                                                     }
                                                     for (int i = 0; i < 10; i++)
                                                     {
-                                                        if (InputCheck.PortProtocolCheck(commonSetting[47 + i * 3]) != InputCheck.Error.OK)
+                                                        if (InputCheck.PortProtocolCheck(commonSetting[47 + i * 3]) != InputCheck.Error.NONE)
                                                         {
                                                             sr.Close();
                                                             return Error.PORTMAPPROTOCOL;
@@ -345,57 +345,57 @@ namespace NrGwKitting
                                                         // Ports are checked against the bounds 65535 and 0.
                                                         // The same bounds are used for the SSH, HTTPS and
                                                         // SFTP ports.
-                                                        if (InputCheck.NumCheck(commonSetting[48 + i * 3], 65535, 0) != InputCheck.Error.OK)
+                                                        if (InputCheck.NumCheck(commonSetting[48 + i * 3], 65535, 0) != InputCheck.Error.NONE)
                                                         {
                                                             sr.Close();
                                                             return Error.PORTMAPPORT;
                                                         }
                                                     }
-                                                    if (InputCheck.NumCheck(commonSetting[76], 65535, 0) != InputCheck.Error.OK)
+                                                    if (InputCheck.NumCheck(commonSetting[76], 65535, 0) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.SSHPORT;
                                                     }
-                                                    if (InputCheck.EnabledCheck(commonSetting[77]) != InputCheck.Error.OK)
+                                                    if (InputCheck.EnabledCheck(commonSetting[77]) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.TRENABLE;
                                                     }
-                                                    if (InputCheck.UrlCheck(commonSetting[78], 126) != InputCheck.Error.OK)
+                                                    if (InputCheck.UrlCheck(commonSetting[78], 126) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.ACSURL;
                                                     }
-                                                    if (InputCheck.CommonStrFormatCheck(commonSetting[79], 62) != InputCheck.Error.OK)
+                                                    if (InputCheck.CommonStrFormatCheck(commonSetting[79], 62) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.ACSUSER;
                                                     }
                                                     switch (InputCheck.PasswordCheck(commonSetting[80], 62, 3, "*****"))
                                                     {
-                                                        case InputCheck.Error.OK:
+                                                        case InputCheck.Error.NONE:
                                                         case InputCheck.Error.EMPTY:
-                                                            if (InputCheck.FileNameCheck(commonSetting[81], 128) != InputCheck.Error.OK)
+                                                            if (InputCheck.FileNameCheck(commonSetting[81], 128) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.CERTIFICATE;
                                                             }
-                                                            if (InputCheck.EnabledCheck(commonSetting[82]) != InputCheck.Error.OK)
+                                                            if (InputCheck.EnabledCheck(commonSetting[82]) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.CONNECTIONENABLE;
                                                             }
-                                                            if (InputCheck.NumCheck(commonSetting[83], 86400, 1) != InputCheck.Error.OK)
+                                                            if (InputCheck.NumCheck(commonSetting[83], 86400, 1) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.CONNECTIONINTERVAL;
                                                             }
-                                                            if (InputCheck.NumCheck(commonSetting[84], 65535, 0) != InputCheck.Error.OK)
+                                                            if (InputCheck.NumCheck(commonSetting[84], 65535, 0) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.HTTPSPORT;
                                                             }
-                                                            if (InputCheck.NumCheck(commonSetting[85], 65535, 0) != InputCheck.Error.OK)
+                                                            if (InputCheck.NumCheck(commonSetting[85], 65535, 0) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.SFTPPORT;
@@ -403,21 +403,21 @@ namespace NrGwKitting
                                                             // The SFTP user is checked with a final argument of
                                                             // 1, and the SFTP password with 0. Only the
                                                             // password's switch also accepts an EMPTY result.
-                                                            if (InputCheck.SftpUserPasswordCheck(commonSetting[86], 20, 1) != InputCheck.Error.OK)
+                                                            if (InputCheck.SftpUserPasswordCheck(commonSetting[86], 20, 1) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.SFTPUSER;
                                                             }
                                                             switch (InputCheck.SftpUserPasswordCheck(commonSetting[87], 16, 0))
                                                             {
-                                                                case InputCheck.Error.OK:
+                                                                case InputCheck.Error.NONE:
                                                                 case InputCheck.Error.EMPTY:
-                                                                    if (InputCheck.IpFormatCheck(commonSetting[88]) != InputCheck.Error.OK)
+                                                                    if (InputCheck.IpFormatCheck(commonSetting[88]) != InputCheck.Error.NONE)
                                                                     {
                                                                         sr.Close();
                                                                         return Error.SFTPADDRESS;
                                                                     }
-                                                                    if (InputCheck.FileNameCheck(commonSetting[89], 128) != InputCheck.Error.OK)
+                                                                    if (InputCheck.FileNameCheck(commonSetting[89], 128) != InputCheck.Error.NONE)
                                                                     {
                                                                         sr.Close();
                                                                         return Error.FIRMWARE;

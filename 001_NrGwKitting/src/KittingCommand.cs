@@ -182,7 +182,7 @@ namespace NrGwKitting
                 // The first login uses the factory credentials and switches to
                 // loginUser/loginPass; the session is then dropped and a normal login made with
                 // the new credentials, and every later re-login depends on that.
-                if (InitialLogin(Const.INITIAL_IPADDRESS, Const.INITIAL_PORTNO, "admin", "Admin1234", loginUser, loginPass) != SshReturnCode.OK)
+                if (InitialLogin(Const.INITIAL_IPADDRESS, Const.INITIAL_PORTNO, "admin", "Admin1234", loginUser, loginPass) != SshReturnCode.SUCCESS)
                 {
                     StatusUpdate(SettingStatus.ERROR_INITIAL_LOGIN);
                     return false;
@@ -191,7 +191,7 @@ namespace NrGwKitting
                 // A short pause between logout and the fresh login.
                 Thread.Sleep(1000);
 
-                if (Login(initialIpaddress, initialPort, loginUser, loginPass) != SshReturnCode.OK)
+                if (Login(initialIpaddress, initialPort, loginUser, loginPass) != SshReturnCode.SUCCESS)
                 {
                     StatusUpdate(SettingStatus.ERROR_LOGIN);
                     return false;
@@ -256,7 +256,7 @@ namespace NrGwKitting
                     Thread.Sleep(GlobalData.gwRestartTime * 1000);
                     // ファームウェア更新後は初期化後の状態でログイン
                     // 初回設定時はPasswd変更のため、通常のログインとしている
-                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.OK)
+                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.SUCCESS)
                     {
                         StatusUpdate(SettingStatus.ERROR_FW_WRITE);
                         return false;
@@ -403,7 +403,7 @@ namespace NrGwKitting
 
                         }
                         ipaddress = ethIP;
-                        if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.OK)
+                        if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.SUCCESS)
                         {
                             StatusUpdate(SettingStatus.ERROR_LAN_PARAM_SETTING);
                             return false;
@@ -457,7 +457,7 @@ namespace NrGwKitting
                     // 再起動処理がないので、再ログイン前に１度LOGOUT
                     Logout();
                     Thread.Sleep(GlobalData.ipChangeTime * 1000);
-                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.OK)
+                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.SUCCESS)
                     {
                         StatusUpdate(SettingStatus.ERROR_LAN_PARAM_SETTING);
                         return false;
@@ -473,7 +473,7 @@ namespace NrGwKitting
                     // 再起動処理がないので、再ログイン前に１度LOGOUT
                     Logout();
                     Thread.Sleep(GlobalData.ipChangeTime * 1000);
-                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.OK)
+                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.SUCCESS)
                     {
                         StatusUpdate(SettingStatus.ERROR_LAN_PARAM_SETTING);
                         return false;
@@ -493,7 +493,7 @@ namespace NrGwKitting
                         // 再起動処理がないので、再ログイン前に１度LOGOUT
                         Logout();
                         Thread.Sleep(GlobalData.ipChangeTime * 1000);
-                        if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.OK)
+                        if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.SUCCESS)
                         {
                             StatusUpdate(SettingStatus.ERROR_LAN_PARAM_SETTING);
                             return false;
@@ -511,7 +511,7 @@ namespace NrGwKitting
                     // 再起動処理がないので、再ログイン前に１度LOGOUT
                     Logout();
                     Thread.Sleep(GlobalData.ipChangeTime * 1000);
-                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.OK)
+                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.SUCCESS)
                     {
                         StatusUpdate(SettingStatus.ERROR_LAN_PARAM_SETTING);
                         return false;
@@ -535,7 +535,7 @@ namespace NrGwKitting
                     // 再起動処理がないので、再ログイン前に１度LOGOUT
                     Logout();
                     Thread.Sleep(GlobalData.ipChangeTime * 1000);
-                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.OK)
+                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.SUCCESS)
                     {
                         StatusUpdate(SettingStatus.ERROR_LAN_PARAM_SETTING);
                         return false;
@@ -599,7 +599,7 @@ namespace NrGwKitting
                     Logout();
                     portNum = (int)GlobalData.commonSettingData.sshPortNum;
                     Thread.Sleep(GlobalData.ipChangeTime * 1000);
-                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.OK)
+                    if (Login(ipaddress, portNum, loginUser, loginPass) != SshReturnCode.SUCCESS)
                     {
                         StatusUpdate(SettingStatus.ERROR_NMS_PARAM_SETTING);
                         return false;

@@ -123,7 +123,7 @@ namespace NrGwKitting
             if (int.TryParse(strValue, out readValue))
             {
                 // 超値チェック
-                if (InputCheck.NumCheck(strValue, max, min) != InputCheck.Error.OK)
+                if (InputCheck.NumCheck(strValue, max, min) != InputCheck.Error.NONE)
                 {
                     return false;
                 }

@@ -569,7 +569,7 @@ namespace NrGwKitting
                                         // The check runs on the whole clipboard text, not on each
                                         // part. So multi-cell text normally fails the check, and
                                         // only a single value that passes reaches the cell.
-                                        if (InputCheck.PortProtocolCheck(data) == Error.OK)
+                                        if (InputCheck.PortProtocolCheck(data) == Error.NONE)
                                         {
                                             try
                                             {
@@ -583,7 +583,7 @@ namespace NrGwKitting
                                     case 2:
                                         // Only text that passes the IP format check is put into
                                         // the IP column.
-                                        if (InputCheck.IpFormatCheck(data) == Error.OK)
+                                        if (InputCheck.IpFormatCheck(data) == Error.NONE)
                                         {
                                             try
                                             {
@@ -596,7 +596,7 @@ namespace NrGwKitting
                                     case 3:
                                         // A port number is accepted only in the range 0 to 65535,
                                         // both ends included.
-                                        if (InputCheck.NumCheck(data, 65535, 0) == Error.OK)
+                                        if (InputCheck.NumCheck(data, 65535, 0) == Error.NONE)
                                         {
                                             try
                                             {
@@ -706,15 +706,15 @@ namespace NrGwKitting
         {
             switch (InputCheck.NmsStrFormatCheck(((TextBox)sender).Text, 32, 999))
             {
-                case Error.Over:
+                case Error.OVER:
                     MessageBoxOver(32);
                     e.Cancel = true;
                     break;
-                case Error.Format:
+                case Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.OK:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -731,15 +731,15 @@ namespace NrGwKitting
         {
             switch (InputCheck.CommonUsernameFormatCheck(((TextBox)sender).Text, 32))
             {
-                case Error.Over:
+                case Error.OVER:
                     MessageBoxOver(32);
                     e.Cancel = true;
                     break;
-                case Error.Format:
+                case Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.OK:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -751,26 +751,23 @@ namespace NrGwKitting
 
         private void apnPasswordValue_Validating(object sender, CancelEventArgs e)
         {
-            // The APN password is limited to 32 characters. UsernameMatch is rejected with its own
-            // message. Error.Other is accepted here without a message, unlike the other fields,
-            // where any result except OK cancels.
+            // The APN password is limited to 32 characters. NOSATISFIED is rejected with its own
+            // message.
             switch (InputCheck.SimplePasswordCheck(((TextBox)sender).Text, 32, 3))
             {
-                case Error.Over:
+                case Error.OVER:
                     MessageBoxOver(32);
                     e.Cancel = true;
                     break;
-                case Error.Format:
+                case Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.UsernameMatch:
+                case Error.NOSATISFIED:
                     MessageBoxNoSatisfied();
                     e.Cancel = true;
                     break;
-                case Error.Other:
-                    break;
-                case Error.OK:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -788,15 +785,15 @@ namespace NrGwKitting
         {
             switch (InputCheck.NumCheck(((TextBox)sender).Text, 3600000, -1))
             {
-                case Error.Over:
+                case Error.OVER:
                     MessageBoxOver(3600000, -1);
                     e.Cancel = true;
                     break;
-                case Error.Format:
+                case Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.OK:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -811,15 +808,15 @@ namespace NrGwKitting
             // The flash cycle field accepts 1 to 10000. Zero is rejected.
             switch (InputCheck.NumCheck(((TextBox)sender).Text, 10000, 1))
             {
-                case Error.Over:
+                case Error.OVER:
                     MessageBoxOver(10000, 1);
                     e.Cancel = true;
                     break;
-                case Error.Format:
+                case Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.OK:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -834,15 +831,15 @@ namespace NrGwKitting
             // The LED off time accepts 1 to 1000.
             switch (InputCheck.NumCheck(((TextBox)sender).Text, 1000, 1))
             {
-                case Error.Over:
+                case Error.OVER:
                     MessageBoxOver(1000, 1);
                     e.Cancel = true;
                     break;
-                case Error.Format:
+                case Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.OK:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -857,15 +854,15 @@ namespace NrGwKitting
             // The LED on time accepts 1 to 1000, the same range as the off time.
             switch (InputCheck.NumCheck(((TextBox)sender).Text, 1000, 1))
             {
-                case Error.Over:
+                case Error.OVER:
                     MessageBoxOver(1000, 1);
                     e.Cancel = true;
                     break;
-                case Error.Format:
+                case Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.OK:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -881,15 +878,15 @@ namespace NrGwKitting
             // Lv4.
             switch (InputCheck.NumCheck(((TextBox)sender).Text, 4, 0))
             {
-                case Error.Over:
+                case Error.OVER:
                     MessageBoxOver(4, 0);
                     e.Cancel = true;
                     break;
-                case Error.Format:
+                case Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.OK:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -903,15 +900,15 @@ namespace NrGwKitting
         {
             switch (InputCheck.NumCheck(((TextBox)sender).Text, 4, 0))
             {
-                case Error.Over:
+                case Error.OVER:
                     MessageBoxOver(4, 0);
                     e.Cancel = true;
                     break;
-                case Error.Format:
+                case Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.OK:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();

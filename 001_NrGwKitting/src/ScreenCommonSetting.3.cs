@@ -27,7 +27,7 @@ namespace NrGwKitting
                 MessageBoxFormat();
                 e.Cancel = true;
                 break;
-            case Error.ZERO:
+            case Error.NONE:
                 break;
             default:
                 MessageBoxOther();
@@ -50,7 +50,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -73,7 +73,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -97,11 +97,11 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(text, lteRsrpLv3Min.Text, lteRsrpLv2Min.Text, lteRsrpLv1Min.Text);
             switch (ans)
             {
-                // A value is accepted only when the check returns ZERO. On acceptance, this
+                // A value is accepted only when the check returns NONE. On acceptance, this
                 // level's minimum becomes the upper limit of the level below (Lv4Min fills
                 // Lv3Max). That keeps adjacent bands touching with no gap. For example, -100
                 // entered here shows -100 as the Lv3 maximum.
-                case Error.ZERO:
+                case Error.NONE:
                     // The linked maximum is filled only after a passing check. A rejected value
                     // never reaches the band below, because e.Cancel keeps focus in this box until
                     // the input is fixed.
@@ -140,7 +140,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(text, lteRsrqLv3Min.Text, lteRsrqLv2Min.Text, lteRsrqLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     LteRSRQLv3Max.Text = lteRsrqLv4Min.Text;
                     break;
                 case Error.OVER:
@@ -172,7 +172,7 @@ namespace NrGwKitting
             switch (ans)
             {
                 // An accepted Lv3 minimum becomes the Lv2 maximum.
-                case Error.ZERO:
+                case Error.NONE:
                     LteRSRPLv2Max.Text = lteRsrpLv3Min.Text;
                     break;
                 case Error.OVER:
@@ -199,7 +199,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(lteRsrqLv4Min.Text, text, lteRsrqLv2Min.Text, lteRsrqLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     LteRSRQLv2Max.Text = lteRsrqLv3Min.Text;
                     break;
                 case Error.OVER:
@@ -230,7 +230,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(lteRsrpLv4Min.Text, lteRsrpLv3Min.Text, text, lteRsrpLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     LteRSRPLv1Max.Text = lteRsrpLv2Min.Text;
                     break;
                 case Error.OVER:
@@ -257,7 +257,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(lteRsrqLv4Min.Text, lteRsrqLv3Min.Text, text, lteRsrqLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     LteRSRQLv1Max.Text = lteRsrqLv2Min.Text;
                     break;
                 case Error.OVER:
@@ -289,7 +289,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(lteRsrpLv4Min.Text, lteRsrpLv3Min.Text, lteRsrpLv2Min.Text, text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     LteRSRPLv0Max.Text = lteRsrpLv1Min.Text;
                     break;
                 case Error.OVER:
@@ -316,7 +316,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(lteRsrqLv4Min.Text, lteRsrqLv3Min.Text, lteRsrqLv2Min.Text, text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     LteRSRQLv0Max.Text = lteRsrqLv1Min.Text;
                     break;
                 case Error.OVER:
@@ -348,7 +348,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(text, nrRsrpLv3Min.Text, nrRsrpLv2Min.Text, nrRsrpLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     NrRSRPLv3Max.Text = nrRsrpLv4Min.Text;
                     break;
                 case Error.OVER:
@@ -376,7 +376,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(text, nrRsrqLv3Min.Text, nrRsrqLv2Min.Text, nrRsrqLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     NrRSRQLv3Max.Text = nrRsrqLv4Min.Text;
                     break;
                 case Error.OVER:
@@ -403,7 +403,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(nrRsrpLv4Min.Text, text, nrRsrpLv2Min.Text, nrRsrpLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     NrRSRPLv2Max.Text = nrRsrpLv3Min.Text;
                     break;
                 case Error.OVER:
@@ -430,7 +430,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(nrRsrqLv4Min.Text, text, nrRsrqLv2Min.Text, nrRsrqLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     NrRSRQLv2Max.Text = nrRsrqLv3Min.Text;
                     break;
                 case Error.OVER:
@@ -458,7 +458,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(nrRsrpLv4Min.Text, nrRsrpLv3Min.Text, text, nrRsrpLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     NrRSRPLv1Max.Text = nrRsrpLv2Min.Text;
                     break;
                 case Error.OVER:
@@ -485,7 +485,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(nrRsrqLv4Min.Text, nrRsrqLv3Min.Text, text, nrRsrqLv1Min.Text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     NrRSRQLv1Max.Text = nrRsrqLv2Min.Text;
                     break;
                 case Error.OVER:
@@ -513,7 +513,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(nrRsrpLv4Min.Text, nrRsrpLv3Min.Text, nrRsrpLv2Min.Text, text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     NrRSRPLv0Max.Text = nrRsrpLv1Min.Text;
                     break;
                 case Error.OVER:
@@ -540,7 +540,7 @@ namespace NrGwKitting
             Error ans = RadioWaveCheck(nrRsrqLv4Min.Text, nrRsrqLv3Min.Text, nrRsrqLv2Min.Text, text);
             switch (ans)
             {
-                case Error.ZERO:
+                case Error.NONE:
                     NrRSRQLv0Max.Text = nrRsrqLv1Min.Text;
                     break;
                 case Error.OVER:
@@ -563,14 +563,14 @@ namespace NrGwKitting
         }
 
         /// <summary>
-        /// IP fields accept only a ZERO result. Every other result, whatever its kind, shows the
+        /// IP fields accept only a NONE result. Every other result, whatever its kind, shows the
         /// same IP-format message and keeps focus in the box.
         /// </summary>
         private void IpaddressValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
             Error ans = IpFormatCheck(text);
-            if (ans != Error.ZERO)
+            if (ans != Error.NONE)
             {
                 MessageBoxIp();
                 e.Cancel = true;
@@ -581,7 +581,7 @@ namespace NrGwKitting
         {
             var text = ((TextBox)sender).Text;
             Error ans = IpFormatCheck(text);
-            if (ans != Error.ZERO)
+            if (ans != Error.NONE)
             {
                 MessageBoxIp();
                 e.Cancel = true;
@@ -592,7 +592,7 @@ namespace NrGwKitting
         {
             var text = ((TextBox)sender).Text;
             Error ans = IpFormatCheck(text);
-            if (ans != Error.ZERO)
+            if (ans != Error.NONE)
             {
                 MessageBoxIp();
                 e.Cancel = true;
@@ -600,7 +600,7 @@ namespace NrGwKitting
         }
 
         /// <summary>
-        /// For user names, FACTORY is accepted along with ZERO. Keeping the factory account name
+        /// For user names, SAME is accepted along with NONE. Keeping the factory account name
         /// ("admin" here) is allowed; only length and format errors reject.
         /// </summary>
         private void adminUserValue_Validating(object sender, CancelEventArgs e)
@@ -617,8 +617,8 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
-                case Error.FACTORY:
+                case Error.NONE:
+                case Error.SAME:
                     break;
                 default:
                     MessageBoxOther();
@@ -628,7 +628,7 @@ namespace NrGwKitting
         }
 
         /// <summary>
-        /// For passwords, FACTORY is rejected. A password equal to the given factory value cannot
+        /// For passwords, SAME is rejected. A password equal to the given factory value cannot
         /// be kept, even though the matching user-name check allows the factory name.
         /// </summary>
         private void adminPasswordValue_Validating(object sender, CancelEventArgs e)
@@ -639,7 +639,7 @@ namespace NrGwKitting
             Error ans = PasswordCheck(text, 24, 3, "Admin1234");
             switch (ans)
             {
-                case Error.FACTORY:
+                case Error.SAME:
                     MessageBoxSame();
                     e.Cancel = true;
                     break;
@@ -651,13 +651,13 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                // NullValue has its own message, separate from FORMAT, so the user can tell that
+                // NOSATISFIED has its own message, separate from FORMAT, so the user can tell that
                 // the password does not meet the required content.
-                case Error.NullValue:
+                case Error.NOSATISFIED:
                     MessageBoxNoSatisfied();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -680,8 +680,8 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
-                case Error.FACTORY:
+                case Error.NONE:
+                case Error.SAME:
                     break;
                 default:
                     MessageBoxOther();
@@ -700,7 +700,7 @@ namespace NrGwKitting
             Error ans = PasswordCheck(text, 24, 3, "Normal1234");
             switch (ans)
             {
-                case Error.FACTORY:
+                case Error.SAME:
                     MessageBoxSame();
                     e.Cancel = true;
                     break;
@@ -712,11 +712,11 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.NullValue:
+                case Error.NOSATISFIED:
                     MessageBoxNoSatisfied();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -742,7 +742,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -811,7 +811,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -863,7 +863,7 @@ namespace NrGwKitting
                         MessageBoxFormat();
                         e.Cancel = true;
                         return;
-                    case Error.ZERO:
+                    case Error.NONE:
                         return;
                 }
                 MessageBoxOther();
@@ -889,7 +889,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -915,7 +915,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -942,7 +942,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -952,8 +952,8 @@ namespace NrGwKitting
         }
 
         /// <summary>
-        /// No factory value is passed for this password, and FACTORY is accepted along with ZERO.
-        /// Only the length, format and NullValue results can reject it.
+        /// No factory value is passed for this password, and SAME is accepted along with NONE.
+        /// Only the length, format and NOSATISFIED results can reject it.
         /// </summary>
         private void ACSPasswordValue_Validating(object sender, CancelEventArgs e)
         {
@@ -969,12 +969,12 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.NullValue:
+                case Error.NOSATISFIED:
                     MessageBoxNoSatisfied();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
-                case Error.FACTORY:
+                case Error.NONE:
+                case Error.SAME:
                     break;
                 default:
                     MessageBoxOther();
@@ -1000,7 +1000,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -1027,7 +1027,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();
@@ -1053,7 +1053,7 @@ namespace NrGwKitting
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
-                case Error.ZERO:
+                case Error.NONE:
                     break;
                 default:
                     MessageBoxOther();

@@ -26,7 +26,7 @@ namespace NrGwKitting
                     MessageBoxOver(65535, 0);
                     e.Cancel = true;
                     break;
-                case InputCheck.Error.FORMATERROR:
+                case InputCheck.Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
@@ -48,7 +48,7 @@ namespace NrGwKitting
                     MessageBoxOver(20);
                     e.Cancel = true;
                     break;
-                case InputCheck.Error.FORMATERROR:
+                case InputCheck.Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
@@ -70,7 +70,7 @@ namespace NrGwKitting
                     MessageBoxOver(16);
                     e.Cancel = true;
                     break;
-                case InputCheck.Error.FORMATERROR:
+                case InputCheck.Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;
@@ -104,7 +104,7 @@ namespace NrGwKitting
                     MessageBoxOver(128);
                     e.Cancel = true;
                     break;
-                case InputCheck.Error.FORMATERROR:
+                case InputCheck.Error.FORMAT:
                     MessageBoxFormat();
                     e.Cancel = true;
                     break;

@@ -397,7 +397,7 @@ namespace NrGwKitting
                                 // An empty group name is still accepted on paste, the same as in
                                 // CellValidating. The missing-value check comes later in
                                 // ParamCheckForAutoSetting.
-                                if ((error == NrGwCommon.InputCheck.Error.NONE) || (error == NrGwCommon.InputCheck.Error.NONENTRY))
+                                if ((error == NrGwCommon.InputCheck.Error.NONE) || (error == NrGwCommon.InputCheck.Error.EMPTY))
                                 {
                                     try
                                     {
@@ -433,7 +433,7 @@ namespace NrGwKitting
                                 break;
                             case 8:
                                 error = NrGwCommon.InputCheck.NmsStrFormatCheck(pasteVal, 126, 8);
-                                if ((error == NrGwCommon.InputCheck.Error.NONE) || (error == NrGwCommon.InputCheck.Error.NONENTRY))
+                                if ((error == NrGwCommon.InputCheck.Error.NONE) || (error == NrGwCommon.InputCheck.Error.EMPTY))
                                 {
                                     try
                                     {
@@ -1031,12 +1031,12 @@ namespace NrGwKitting
                     error = NrGwCommon.InputCheck.NmsStrFormatCheck(value.ToString(), 126, 5);
                     // An empty group is not an editing error: the cell may be left. It only clears
                     // groupValid so auto setting is not enabled because of it.
-                    if (error == NrGwCommon.InputCheck.Error.NONENTRY)
+                    if (error == NrGwCommon.InputCheck.Error.EMPTY)
                     {
                         groupValid = false;
                     }
 
-                    if ((error != NrGwCommon.InputCheck.Error.NONE) && (error != NrGwCommon.InputCheck.Error.NONENTRY))
+                    if ((error != NrGwCommon.InputCheck.Error.NONE) && (error != NrGwCommon.InputCheck.Error.EMPTY))
                     {
                         MessageBoxShow(error, 126);
                         e.Cancel = true;
@@ -1080,11 +1080,11 @@ namespace NrGwKitting
                     error = NrGwCommon.InputCheck.NmsStrFormatCheck(value.ToString(), 126, 8);
                     // An empty host clears hostValidated, not hostValid, so a host validated
                     // earlier still counts toward enabling the start button.
-                    if (error == NrGwCommon.InputCheck.Error.NONENTRY)
+                    if (error == NrGwCommon.InputCheck.Error.EMPTY)
                     {
                         hostValidated = false;
                     }
-                    if ((error != NrGwCommon.InputCheck.Error.NONE) && (error != NrGwCommon.InputCheck.Error.NONENTRY))
+                    if ((error != NrGwCommon.InputCheck.Error.NONE) && (error != NrGwCommon.InputCheck.Error.EMPTY))
                     {
                         MessageBoxShow(error, 126);
                         e.Cancel = true;
@@ -1109,7 +1109,7 @@ namespace NrGwKitting
 
                         // An empty MAC is allowed while editing. The required-MAC rule is enforced
                         // in ParamCheckForAutoSetting.
-                        if ((error != NrGwCommon.InputCheck.Error.NONE) && (error != NrGwCommon.InputCheck.Error.NONENTRY))
+                        if ((error != NrGwCommon.InputCheck.Error.NONE) && (error != NrGwCommon.InputCheck.Error.EMPTY))
                         {
                             MessageBoxShow(error, 12);
                             e.Cancel = true;
@@ -1151,7 +1151,7 @@ namespace NrGwKitting
 
             switch (error)
             {
-                case NrGwCommon.InputCheck.Error.MAXLENGTH:
+                case NrGwCommon.InputCheck.Error.OVER:
                     MessageBox.Show("文字数オーバーです。入力できる文字数は" + max.ToString() + "文字以内です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
 
@@ -1159,11 +1159,11 @@ namespace NrGwKitting
                     MessageBox.Show("フォーマットエラーです。禁止文字は使用しないでください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
 
-                case NrGwCommon.InputCheck.Error.NONEMAC:
+                case NrGwCommon.InputCheck.Error.MACFORMAT:
                     MessageBox.Show("MACアドレスを入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
 
-                case NrGwCommon.InputCheck.Error.NONENTRY:
+                case NrGwCommon.InputCheck.Error.EMPTY:
                     MessageBox.Show("この項目は入力必須です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
 

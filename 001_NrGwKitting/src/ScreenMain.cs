@@ -143,7 +143,7 @@ namespace NrGwKitting
         ///////////////////////////////////////////////////////////////////////////
         async public void AutoConnectEnabled()
         {
-            SshReturnCode retLogin = SshReturnCode.SSH_RET_OK;
+            SshReturnCode retLogin = SshReturnCode.SUCCESS;
 
             // Login runs on a worker thread so the UI stays responsive. The dialog opens only
             // after the login call returns.

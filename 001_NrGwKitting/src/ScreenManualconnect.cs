@@ -149,7 +149,7 @@ namespace NrGwKitting
             // rejects empty boxes instead.
             if (str != "")
             {
-                if (InputCheck.IpFormatCheck(str) == InputCheck.Error.Normal)
+                if (InputCheck.IpFormatCheck(str) == InputCheck.Error.NONE)
                 {
                     ip = str;
                 }
@@ -169,7 +169,7 @@ namespace NrGwKitting
                 // The accepted range is 0 to 65535, so Int32.Parse cannot overflow on a value that
                 // passes.
                 InputCheck.Error ret = InputCheck.NumCheck(str, 65535, 0);
-                if (ret == InputCheck.Error.Normal)
+                if (ret == InputCheck.Error.NONE)
                 {
                     portnum = Int32.Parse(str);
                 }
@@ -189,22 +189,22 @@ namespace NrGwKitting
             string str = ((TextBox)sender).Text;
             if (str != "")
             {
-                // SameUserName means the entry matched "admin"; it is accepted like a normal name.
+                // SAME means the entry matched "admin"; it is accepted like a normal name.
                 InputCheck.Error ret = InputCheck.UserCheck(str, 24, "admin");
                 switch (ret)
                 {
-                    case InputCheck.Error.Normal:
+                    case InputCheck.Error.NONE:
                         user = str;
                         break;
-                    case InputCheck.Error.Max:
+                    case InputCheck.Error.OVER:
                         MessageBox.Show("文字数オーバーです。入力できる文字数は" + 24.ToString() + "文字以内までです。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.InvalidCharFormat:
+                    case InputCheck.Error.FORMAT:
                         MessageBox.Show("フォーマットが違います", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.SameUserName:
+                    case InputCheck.Error.SAME:
                         user = str;
                         break;
                     default:
@@ -221,24 +221,24 @@ namespace NrGwKitting
             string str = ((TextBox)sender).Text;
             if (str != "")
             {
-                // Lengths run from 3 to 24 characters. SamePassword means the entry matched
+                // Lengths run from 3 to 24 characters. SAME means the entry matched
                 // "Admin1234", which is accepted only when an admin user and password are
                 // configured.
                 InputCheck.Error ret =InputCheck.PasswordCheck(str, 24, 3, "Admin1234");
                 switch (ret)
                 {
-                    case InputCheck.Error.Normal:
+                    case InputCheck.Error.NONE:
                         pass = str;
                         break;
-                    case InputCheck.Error.Max:
+                    case InputCheck.Error.OVER:
                         MessageBox.Show("文字数オーバーです。" + 3.ToString() + "文字以上" + 24.ToString() + "文字以内で入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.InvalidCharFormat:
+                    case InputCheck.Error.FORMAT:
                         MessageBox.Show("フォーマットが違います", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.SamePassword:
+                    case InputCheck.Error.SAME:
                         // A null admin value passes this check, because only the empty string is
                         // compared; the click handler then refuses a null or empty admin password.
                         if(GlobalData.commonSettingData.adminUser != "" && GlobalData.commonSettingData.adminPass != "")
@@ -251,7 +251,7 @@ namespace NrGwKitting
                             e.Cancel = true;
                         }
                         break;
-                    case InputCheck.Error.InvalidPasswordRule:
+                    case InputCheck.Error.NOSATISFIED:
                         MessageBox.Show("パスワード入力規則を満たしていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         e.Cancel = true;
                         break;

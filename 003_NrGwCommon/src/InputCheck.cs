@@ -31,16 +31,7 @@ namespace NrGwCommon
             /// <summary>
             /// At least three of the four character classes were not present in a password.
             /// </summary>
-            NOSATISFIED = 7,
-            // 画面側で使われる別名
-            OK = NONE, Normal = NONE, ZERO = NONE, Same = NONE,
-            Over = OVER, OverLength = OVER, OutOfRangeErr = OVER, Max = OVER, MAXLENGTH = OVER,
-            Format = FORMAT, FormatError = FORMAT, DataTypeErr = FORMAT, FORMATERROR = FORMAT, InvalidCharFormat = FORMAT,
-            NONEMAC = MACFORMAT,
-            NONENTRY = EMPTY,
-            SameStringError = SAME, FACTORY = SAME, SameUserName = SAME, SamePassword = SAME, UsernameMatch = SAME,
-            SpecialCharactorFormatError = NOSATISFIED, NullValue = NOSATISFIED, InvalidPasswordRule = NOSATISFIED,
-            Other = 8
+            NOSATISFIED = 7
         }
 
         //IPアドレスのフォーマット確認

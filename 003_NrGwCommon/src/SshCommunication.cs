@@ -20,10 +20,7 @@ namespace NrGwCommon
         LOGOUT,
         LOGIN_ERROR,
         ERROR,
-        FAILED_INVALID_PARAM,
-        // 画面側で使われる別名
-        OK = SUCCESS,
-        SSH_RET_OK = SUCCESS
+        FAILED_INVALID_PARAM
     }
 
     /// <summary>

@@ -100,7 +100,7 @@ namespace NrGwMaintenance
             int intReturn;
             if (int.TryParse(strValue, out intReturn))
             {
-                if (InputCheck.NumCheck(strValue, max, min) != InputCheck.Error.OK)
+                if (InputCheck.NumCheck(strValue, max, min) != InputCheck.Error.NONE)
                 {
                     //設定値NG 
                     return false;
@@ -123,7 +123,7 @@ namespace NrGwMaintenance
             {
                 return false;
             }
-            if (InputCheck.IpFormatCheck(strValue) != InputCheck.Error.OK)
+            if (InputCheck.IpFormatCheck(strValue) != InputCheck.Error.NONE)
             {
                 return false;
             }
@@ -138,7 +138,7 @@ namespace NrGwMaintenance
             {
                 return false;
             }
-            if (InputCheck.UserCheck(strValue, GlobalData.ADMINUSERMAX, "") != InputCheck.Error.OK)
+            if (InputCheck.UserCheck(strValue, GlobalData.ADMINUSERMAX, "") != InputCheck.Error.NONE)
             {
                 return false;
             }
@@ -156,7 +156,7 @@ namespace NrGwMaintenance
             {
                 return false;
             }
-            if (InputCheck.PasswordCheck(strValue, GlobalData.ADMINPASSWORDMAX, GlobalData.ADMINPASSWORDMIN, Const.INITIAL_PASSWORD) != InputCheck.Error.OK)
+            if (InputCheck.PasswordCheck(strValue, GlobalData.ADMINPASSWORDMAX, GlobalData.ADMINPASSWORDMIN, Const.INITIAL_PASSWORD) != InputCheck.Error.NONE)
             {
                 return false;
             }

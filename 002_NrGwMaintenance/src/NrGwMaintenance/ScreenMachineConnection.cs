@@ -40,13 +40,13 @@ namespace NrGwMaintenance
             // Kept disabled while the login call runs, so a second click cannot start a parallel
             // login.
             LoginButton.Enabled = false;
-            SshReturnCode ret = SshReturnCode.OK;
+            SshReturnCode ret = SshReturnCode.SUCCESS;
             await System.Threading.Tasks.Task.Run(() =>
             {
                 ret = MaintenanceCommand.Instance().Login(ip, port, user, pass);
             });
 
-            if (SshReturnCode.OK == ret)
+            if (SshReturnCode.SUCCESS == ret)
             {
                 Loginresult.Text = "接続済";
                 main.LoginLavelChange("接続済");
@@ -176,20 +176,20 @@ namespace NrGwMaintenance
             {
                 switch (InputCheck.UserCheck(txt.Text, 24, ""))
                 {
-                    case InputCheck.Error.Normal:
+                    case InputCheck.Error.NONE:
                         // The stored account changes only on a normal result; any other result
                         // cancels focus change and keeps the previous value.
                         GlobalData.adminUser = AccountValue.Text;
                         break;
-                    case InputCheck.Error.OverLength:
+                    case InputCheck.Error.OVER:
                         System.Windows.Forms.MessageBox.Show("文字数オーバーです。入力できる文字数は、" + 24 + "文字以内です。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.FormatError:
+                    case InputCheck.Error.FORMAT:
                         System.Windows.Forms.MessageBox.Show("フォーマットが違います", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.SameStringError:
+                    case InputCheck.Error.SAME:
                         System.Windows.Forms.MessageBox.Show("初期ユーザーは入力できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
@@ -206,22 +206,22 @@ namespace NrGwMaintenance
                 // value the input may not equal.
                 switch (InputCheck.PasswordCheck(txt.Text, 24, 3, "<INITIAL_PASSWORD>"))
                 {
-                    case InputCheck.Error.Normal:
+                    case InputCheck.Error.NONE:
                         GlobalData.adminPass = PasswordValue.Text;
                         break;
-                    case InputCheck.Error.OverLength:
+                    case InputCheck.Error.OVER:
                         System.Windows.Forms.MessageBox.Show("文字数オーバーです。入力できる文字数は" + 3 + "文字以上" + 24 + "文字以内です。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.FormatError:
+                    case InputCheck.Error.FORMAT:
                         System.Windows.Forms.MessageBox.Show("フォーマットが違います", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.SameStringError:
+                    case InputCheck.Error.SAME:
                         System.Windows.Forms.MessageBox.Show("初期パスワードは入力できません。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.SpecialCharactorFormatError:
+                    case InputCheck.Error.NOSATISFIED:
                         System.Windows.Forms.MessageBox.Show("パスワード入力規則を満たしていません。。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
@@ -239,10 +239,10 @@ namespace NrGwMaintenance
             {
                 switch (InputCheck.IpFormatCheck(txt.Text))
                 {
-                    case InputCheck.Error.Normal:
+                    case InputCheck.Error.NONE:
                         GlobalData.ipAddress = Etheripvalue.Text;
                         break;
-                    case InputCheck.Error.FormatError:
+                    case InputCheck.Error.FORMAT:
                         System.Windows.Forms.MessageBox.Show("フォーマットが違います", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
@@ -260,15 +260,15 @@ namespace NrGwMaintenance
                 // NumCheck having already rejected non-numeric text.
                 switch (InputCheck.NumCheck(txt.Text, 65535, 0))
                 {
-                    case InputCheck.Error.Normal:
+                    case InputCheck.Error.NONE:
                         GlobalData.portnum = int.Parse(portNumValue.Text);
 
                         break;
-                    case InputCheck.Error.OutOfRangeErr:
+                    case InputCheck.Error.OVER:
                         System.Windows.Forms.MessageBox.Show("値が範囲外です。設定できる範囲は" + 0 + "以上、"+ 65535 + "以下です。", "値範囲外", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
-                    case InputCheck.Error.DataTypeErr:
+                    case InputCheck.Error.FORMAT:
                         System.Windows.Forms.MessageBox.Show("フォーマットが違います", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;

@@ -816,12 +816,12 @@ namespace NrGwMaintenance
 		{
 			TextBox textBox = (TextBox)sender;
 
-			// The refresh interval must be between 1 and 60 seconds. "Same" is the accepted
+			// The refresh interval must be between 1 and 60 seconds. NONE is the accepted
 			// result, and an empty field resets the interval to 3.
 			var retcd = InputCheck.NumCheck(refleshIntervalValue.Text, 60, 1);
 			switch (retcd)
 			{
-				case InputCheck.Error.Same:
+				case InputCheck.Error.NONE:
 					if (refleshIntervalValue.Text != null && refleshIntervalValue.Text.Length > 0)
 					{
 						GlobalData.refleshInterval = int.Parse(refleshIntervalValue.Text);
@@ -833,11 +833,11 @@ namespace NrGwMaintenance
 					}
 
 					break;
-				case InputCheck.Error.Over:
+				case InputCheck.Error.OVER:
 					MessageBoxOver(60, 1);
                     e.Cancel = true;
                     break;
-				case InputCheck.Error.Format:
+				case InputCheck.Error.FORMAT:
 					MessageBoxFormat();
                     e.Cancel = true;
                     break;
@@ -1050,15 +1050,15 @@ namespace NrGwMaintenance
 			var retcd = InputCheck.NumCheck(sftpPortValue.Text, 65535, 0);
 			switch (retcd)
 			{
-				case InputCheck.Error.Over:
+				case InputCheck.Error.OVER:
 					MessageBoxOver(65535, 0);
 					e.Cancel = true;
 					break;
-				case InputCheck.Error.Format:
+				case InputCheck.Error.FORMAT:
 					MessageBoxFormat();
 					e.Cancel = true;
 					break;
-				case InputCheck.Error.Same:
+				case InputCheck.Error.NONE:
 					break;
 				default:
 					MessageBoxOther();
@@ -1075,15 +1075,15 @@ namespace NrGwMaintenance
 			var retcd = InputCheck.SftpUserPasswordCheck(textBox.Text, 20, 1);
 			switch (retcd)
 			{
-				case InputCheck.Error.Over:
+				case InputCheck.Error.OVER:
 					MessageBoxOver(20, null);
 					e.Cancel = true;
 					break;
-				case InputCheck.Error.Format:
+				case InputCheck.Error.FORMAT:
 					MessageBoxFormat();
 					e.Cancel = true;
 					break;
-				case InputCheck.Error.Same:
+				case InputCheck.Error.NONE:
 					break;
 				default:
 					MessageBoxOther();
@@ -1100,15 +1100,15 @@ namespace NrGwMaintenance
 			var retcd = InputCheck.SftpUserPasswordCheck(textBox.Text, 16, 1);
 			switch (retcd)
 			{
-				case InputCheck.Error.Over:
+				case InputCheck.Error.OVER:
 					MessageBoxOver(16, null);
 					e.Cancel = true;
 					break;
-				case InputCheck.Error.Format:
+				case InputCheck.Error.FORMAT:
 					MessageBoxFormat();
 					e.Cancel = true;
 					break;
-				case InputCheck.Error.Same:
+				case InputCheck.Error.NONE:
 					break;
 				default:
 					MessageBoxOther();
@@ -1124,9 +1124,9 @@ namespace NrGwMaintenance
 			var retcd = InputCheck.IpFormatCheck(textBox.Text);
 			switch (retcd)
 			{
-				case InputCheck.Error.Same:
+				case InputCheck.Error.NONE:
 					break;
-				case InputCheck.Error.Format:
+				case InputCheck.Error.FORMAT:
 					MessageBoxFormat();
 					e.Cancel = true;
 					break;
@@ -1144,9 +1144,9 @@ namespace NrGwMaintenance
 			var retcd = InputCheck.IpFormatCheck(textBox.Text);
 			switch (retcd)
 			{
-				case InputCheck.Error.Same:
+				case InputCheck.Error.NONE:
 					break;
-				case InputCheck.Error.Format:
+				case InputCheck.Error.FORMAT:
 					MessageBoxFormat();
 					e.Cancel = true;
 					break;
@@ -1165,13 +1165,13 @@ namespace NrGwMaintenance
 			var retcd = InputCheck.NumCheck(pingCount.Text, int.MaxValue, 1);
 			switch (retcd)
 			{
-				case InputCheck.Error.Same:
+				case InputCheck.Error.NONE:
 					break;
-				case InputCheck.Error.Over:
+				case InputCheck.Error.OVER:
 					MessageBoxOver(int.MaxValue, 1);
 					e.Cancel = true;
 					break;
-				case InputCheck.Error.Format:
+				case InputCheck.Error.FORMAT:
 					MessageBoxFormat();
 					e.Cancel = true;
 					break;
@@ -1189,13 +1189,13 @@ namespace NrGwMaintenance
 			var retcd = InputCheck.NumCheck(pingIntervalValue.Text, 2147482, 1);
 			switch (retcd)
 			{
-				case InputCheck.Error.Same:
+				case InputCheck.Error.NONE:
 					break;
-				case InputCheck.Error.Over:
+				case InputCheck.Error.OVER:
 					MessageBoxOver(2147482, 1);
 					e.Cancel = true;
 					break;
-				case InputCheck.Error.Format:
+				case InputCheck.Error.FORMAT:
 					MessageBoxFormat();
 					e.Cancel = true;
 					break;
@@ -1214,13 +1214,13 @@ namespace NrGwMaintenance
 			var retcd = InputCheck.NumCheck(pingByteValue.Text, 65500, 32);
 			switch (retcd)
 			{
-				case InputCheck.Error.Same:
+				case InputCheck.Error.NONE:
 					break;
-				case InputCheck.Error.Over:
+				case InputCheck.Error.OVER:
 					MessageBoxOver(65500, 32);
 					e.Cancel = true;
 					break;
-				case InputCheck.Error.Format:
+				case InputCheck.Error.FORMAT:
 					MessageBoxFormat();
 					e.Cancel = true;
 					break;
