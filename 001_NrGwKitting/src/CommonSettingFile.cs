@@ -142,7 +142,7 @@ namespace NrGwKitting
                         sr.Close();
                         return Error.RAT;
                     }
-                    if (InputCheck.NmsStrFormatCheck(commonSetting[1], 32, 999) != InputCheck.Error.NONE)
+                    if (InputCheck.NmsStrFormatCheck(commonSetting[1], CommonSettingData.APNMAX, 999) != InputCheck.Error.NONE)
                     {
                         sr.Close();
                         return Error.APN;
@@ -156,11 +156,11 @@ namespace NrGwKitting
                     // may be left blank. Any other result falls to the default branch, which
                     // returns the error for this field. The nesting continues for each such field,
                     // and each default at the bottom belongs to the switch at the same depth.
-                    switch (InputCheck.CommonUsernameFormatCheck(commonSetting[3],32))
+                    switch (InputCheck.CommonUsernameFormatCheck(commonSetting[3],CommonSettingData.APNUSERMAX))
                     {
                         case InputCheck.Error.NONE:
                         case InputCheck.Error.EMPTY:
-                            switch (InputCheck.SimplePasswordCheck(commonSetting[4], 32, 3))
+                            switch (InputCheck.SimplePasswordCheck(commonSetting[4], CommonSettingData.APNPASSMAX, CommonSettingData.APNPASSMIN))
                             {
                                 case InputCheck.Error.NONE:
                                 case InputCheck.Error.EMPTY:
@@ -172,49 +172,49 @@ namespace NrGwKitting
                                     // NumCheck is given a bound of 3600000 and a second argument
                                     // of -1 here. This differs from the LED fields that follow,
                                     // which are given 1 as their second argument.
-                                    if (InputCheck.NumCheck(commonSetting[6], 3600000, -1) != InputCheck.Error.NONE)
+                                    if (InputCheck.NumCheck(commonSetting[6], CommonSettingData.FLUSHMODEMAX, CommonSettingData.FLUSHMODEMIN) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.FLUSHMODE;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[7], 10000, 1) != InputCheck.Error.NONE)
+                                    if (InputCheck.NumCheck(commonSetting[7], CommonSettingData.FLUSHCYCLEMAX, CommonSettingData.FLUSHCYCLEMIN) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.FLUSHCYCLE;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[8], 1000, 1) != InputCheck.Error.NONE)
+                                    if (InputCheck.NumCheck(commonSetting[8], CommonSettingData.LEDOFFMAX, CommonSettingData.LEDOFFMIN) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LEDOFF;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[9], 1000, 1) != InputCheck.Error.NONE)
+                                    if (InputCheck.NumCheck(commonSetting[9], CommonSettingData.LEDONMAX, CommonSettingData.LEDONMIN) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LEDON;
                                     }
                                     // Light-off counts for levels 4 down to 0 are each checked
                                     // against the bounds 4 and 0.
-                                    if (InputCheck.NumCheck(commonSetting[10], 4, 0) != InputCheck.Error.NONE)
+                                    if (InputCheck.NumCheck(commonSetting[10], CommonSettingData.LIGHTOFFLV4MAX, CommonSettingData.LIGHTOFFLV4MIN) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV4;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[11], 4, 0) != InputCheck.Error.NONE)
+                                    if (InputCheck.NumCheck(commonSetting[11], CommonSettingData.LIGHTOFFLV3MAX, CommonSettingData.LIGHTOFFLV3MIN) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV3;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[12], 4, 0) != InputCheck.Error.NONE)
+                                    if (InputCheck.NumCheck(commonSetting[12], CommonSettingData.LIGHTOFFLV2MAX, CommonSettingData.LIGHTOFFLV2MIN) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV2;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[13], 4, 0) != InputCheck.Error.NONE)
+                                    if (InputCheck.NumCheck(commonSetting[13], CommonSettingData.LIGHTOFFLV1MAX, CommonSettingData.LIGHTOFFLV1MIN) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV1;
                                     }
-                                    if (InputCheck.NumCheck(commonSetting[14], 4, 0) != InputCheck.Error.NONE)
+                                    if (InputCheck.NumCheck(commonSetting[14], CommonSettingData.LIGHTOFFLV0MAX, CommonSettingData.LIGHTOFFLV0MIN) != InputCheck.Error.NONE)
                                     {
                                         sr.Close();
                                         return Error.LIGHTOFFLV0;
@@ -261,20 +261,20 @@ namespace NrGwKitting
                                     }
                                     // UserCheck and PasswordCheck receive a literal string as an
                                     // extra argument. Its role is decided inside InputCheck.
-                                    switch (InputCheck.UserCheck(commonSetting[34], 24, "normal"))
+                                    switch (InputCheck.UserCheck(commonSetting[34], CommonSettingData.NORMALUSERMAX, "normal"))
                                     {
                                         case InputCheck.Error.NONE:
                                         case InputCheck.Error.EMPTY:
-                                            if (InputCheck.PasswordCheck(commonSetting[35], 24, 3, "Normal1234") != InputCheck.Error.NONE)
+                                            if (InputCheck.PasswordCheck(commonSetting[35], CommonSettingData.NORMALPASSMAX, CommonSettingData.NORMALPASSMIN, "Normal1234") != InputCheck.Error.NONE)
                                             {
                                                 sr.Close();
                                                 return Error.NORMALPASS;
                                             }
-                                            switch (InputCheck.UserCheck(commonSetting[36], 24, "admin"))
+                                            switch (InputCheck.UserCheck(commonSetting[36], CommonSettingData.ADMINUSERMAX, "admin"))
                                             {
                                                 case InputCheck.Error.NONE:
                                                 case InputCheck.Error.EMPTY:
-                                                    if (InputCheck.PasswordCheck(commonSetting[37], 24, 3, "Admin1234") != InputCheck.Error.NONE)
+                                                    if (InputCheck.PasswordCheck(commonSetting[37], CommonSettingData.ADMINPASSMAX, CommonSettingData.ADMINPASSMIN, "Admin1234") != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.ADMINPASS;
@@ -284,7 +284,7 @@ namespace NrGwKitting
                                                         sr.Close();
                                                         return Error.DHCPENABLED;
                                                     }
-                                                    if (InputCheck.NumCheck(commonSetting[39], 86400, 60) != InputCheck.Error.NONE)
+                                                    if (InputCheck.NumCheck(commonSetting[39], CommonSettingData.LEASEMAX, CommonSettingData.LEASEMIN) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.DHCPLEASE;
@@ -302,7 +302,7 @@ namespace NrGwKitting
                                                         sr.Close();
                                                         return Error.LINKPATHENABLE;
                                                     }
-                                                    if (InputCheck.NumCheck(commonSetting[43], 60, 0) != InputCheck.Error.NONE)
+                                                    if (InputCheck.NumCheck(commonSetting[43], CommonSettingData.LINKDETECTMAX, CommonSettingData.LINKDETECTMIN) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.LINKDETECTION;
@@ -345,13 +345,13 @@ namespace NrGwKitting
                                                         // Ports are checked against the bounds 65535 and 0.
                                                         // The same bounds are used for the SSH, HTTPS and
                                                         // SFTP ports.
-                                                        if (InputCheck.NumCheck(commonSetting[48 + i * 3], 65535, 0) != InputCheck.Error.NONE)
+                                                        if (InputCheck.NumCheck(commonSetting[48 + i * 3], CommonSettingData.MAPPINGPORTMAX, CommonSettingData.MAPPINGPORTMIN) != InputCheck.Error.NONE)
                                                         {
                                                             sr.Close();
                                                             return Error.PORTMAPPORT;
                                                         }
                                                     }
-                                                    if (InputCheck.NumCheck(commonSetting[76], 65535, 0) != InputCheck.Error.NONE)
+                                                    if (InputCheck.NumCheck(commonSetting[76], CommonSettingData.SSHPORTMAX, CommonSettingData.SSHPORTMIN) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.SSHPORT;
@@ -361,21 +361,21 @@ namespace NrGwKitting
                                                         sr.Close();
                                                         return Error.TRENABLE;
                                                     }
-                                                    if (InputCheck.UrlCheck(commonSetting[78], 126) != InputCheck.Error.NONE)
+                                                    if (InputCheck.UrlCheck(commonSetting[78], CommonSettingData.URLMAX) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.ACSURL;
                                                     }
-                                                    if (InputCheck.CommonStrFormatCheck(commonSetting[79], 62) != InputCheck.Error.NONE)
+                                                    if (InputCheck.CommonStrFormatCheck(commonSetting[79], CommonSettingData.ACSUSERMAX) != InputCheck.Error.NONE)
                                                     {
                                                         sr.Close();
                                                         return Error.ACSUSER;
                                                     }
-                                                    switch (InputCheck.PasswordCheck(commonSetting[80], 62, 3, "*****"))
+                                                    switch (InputCheck.PasswordCheck(commonSetting[80], CommonSettingData.ACSPASSMAX, CommonSettingData.ACSPASSMIN, "*****"))
                                                     {
                                                         case InputCheck.Error.NONE:
                                                         case InputCheck.Error.EMPTY:
-                                                            if (InputCheck.FileNameCheck(commonSetting[81], 128) != InputCheck.Error.NONE)
+                                                            if (InputCheck.FileNameCheck(commonSetting[81], CommonSettingData.CERTIFICATEMAX) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.CERTIFICATE;
@@ -385,17 +385,17 @@ namespace NrGwKitting
                                                                 sr.Close();
                                                                 return Error.CONNECTIONENABLE;
                                                             }
-                                                            if (InputCheck.NumCheck(commonSetting[83], 86400, 1) != InputCheck.Error.NONE)
+                                                            if (InputCheck.NumCheck(commonSetting[83], CommonSettingData.CONNECTIONINTERVALMAX, CommonSettingData.CONNECTIONINTERVALMIN) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.CONNECTIONINTERVAL;
                                                             }
-                                                            if (InputCheck.NumCheck(commonSetting[84], 65535, 0) != InputCheck.Error.NONE)
+                                                            if (InputCheck.NumCheck(commonSetting[84], CommonSettingData.HTTPSPORTMAX, CommonSettingData.HTTPSPORTMIN) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.HTTPSPORT;
                                                             }
-                                                            if (InputCheck.NumCheck(commonSetting[85], 65535, 0) != InputCheck.Error.NONE)
+                                                            if (InputCheck.NumCheck(commonSetting[85], CommonSettingData.SFTPPORTMAX, CommonSettingData.SFTPPORTMIN) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.SFTPPORT;
@@ -403,12 +403,12 @@ namespace NrGwKitting
                                                             // The SFTP user is checked with a final argument of
                                                             // 1, and the SFTP password with 0. Only the
                                                             // password's switch also accepts an EMPTY result.
-                                                            if (InputCheck.SftpUserPasswordCheck(commonSetting[86], 20, 1) != InputCheck.Error.NONE)
+                                                            if (InputCheck.SftpUserPasswordCheck(commonSetting[86], CommonSettingData.SFTPUSERMAX, 1) != InputCheck.Error.NONE)
                                                             {
                                                                 sr.Close();
                                                                 return Error.SFTPUSER;
                                                             }
-                                                            switch (InputCheck.SftpUserPasswordCheck(commonSetting[87], 16, 0))
+                                                            switch (InputCheck.SftpUserPasswordCheck(commonSetting[87], CommonSettingData.SFTPPASSMAX, CommonSettingData.SFTPPASSMIN))
                                                             {
                                                                 case InputCheck.Error.NONE:
                                                                 case InputCheck.Error.EMPTY:
@@ -417,7 +417,7 @@ namespace NrGwKitting
                                                                         sr.Close();
                                                                         return Error.SFTPADDRESS;
                                                                     }
-                                                                    if (InputCheck.FileNameCheck(commonSetting[89], 128) != InputCheck.Error.NONE)
+                                                                    if (InputCheck.FileNameCheck(commonSetting[89], CommonSettingData.FIRMWAREMAX) != InputCheck.Error.NONE)
                                                                     {
                                                                         sr.Close();
                                                                         return Error.FIRMWARE;

@@ -88,10 +88,9 @@ namespace NrGwKitting
         /// </summary>
         public static CommonSettingData[] portMappingData = new CommonSettingData[10];
         //設定遅延時間
-        public static int gwRestartTime = IPCHANGEMAX; //ルータ再起動(分単位)
+        public static int gwRestartTime = 60; //ルータ再起動(分単位)
         /// <summary>
-        /// The restart delay above is initialised from IPCHANGEMAX (60), not GWRESTARTMAX. Both
-        /// delays start inside their own min/max ranges.
+        /// Both delays start inside their own min/max ranges.
         /// </summary>
         public static int ipChangeTime = 20; //GW接続先IP変更(分単位)
 

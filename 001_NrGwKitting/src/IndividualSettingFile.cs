@@ -166,21 +166,21 @@ namespace NrGwKitting
                         }
 
                         //ここから項目数的な何か→string型
-                        var val2 = InputCheck.NmsStrFormatCheck(val[1], 32, 3); //システムタイトル
+                        var val2 = InputCheck.NmsStrFormatCheck(val[1], IndividualSettingData.SYSTEMINFO_MAX, 3); //システムタイトル
                         if (val2 != InputCheck.Error.NONE)
                         {
                             individualSettingDataReader.Close();
                             return Error.SYSTEMINFO;   //例外処理
                         }
 
-                        val2 = InputCheck.FullWidthStrFormatCheck(val[2], 126); //基地局名
+                        val2 = InputCheck.FullWidthStrFormatCheck(val[2], IndividualSettingData.BASENAME_MAX); //基地局名
                         if (val2 != InputCheck.Error.NONE)
                         {
                             individualSettingDataReader.Close();
                             return Error.BASENAME;   //例外処理
                         }
 
-                        val2 = InputCheck.NmsStrFormatCheck(val[3], 126, 5); //グループ名
+                        val2 = InputCheck.NmsStrFormatCheck(val[3], IndividualSettingData.GROUPNAME_MAX, 5); //グループ名
                         // Group name, device name and host name may be empty. System title, site
                         // name and package must pass with no EMPTY result.
                         if (val2 != InputCheck.Error.NONE && val2 != InputCheck.Error.EMPTY)
@@ -189,21 +189,21 @@ namespace NrGwKitting
                             return Error.GROUP;   //例外処理
                         }
 
-                        val2 = InputCheck.NmsStrFormatCheck(val[4], 126, 6); //パッケージ
+                        val2 = InputCheck.NmsStrFormatCheck(val[4], IndividualSettingData.PACKAGENAME_MAX, 6); //パッケージ
                         if (val2 != InputCheck.Error.NONE)
                         {
                             individualSettingDataReader.Close();
                             return Error.PACKAGE;   //例外処理
                         }
 
-                        val2 = InputCheck.FullWidthStrFormatCheck(val[5], 126); //装置名
+                        val2 = InputCheck.FullWidthStrFormatCheck(val[5], IndividualSettingData.MACHINENAME_MAX); //装置名
                         if (val2 != InputCheck.Error.NONE && val2 != InputCheck.Error.EMPTY)
                         {
                             individualSettingDataReader.Close();
                             return Error.MACHINE;   //例外処理
                         }
 
-                        val2 = InputCheck.NmsStrFormatCheck(val[6], 126, 8); //ホスト名
+                        val2 = InputCheck.NmsStrFormatCheck(val[6], IndividualSettingData.HOSTNAME_MAX, 8); //ホスト名
                         if (val2 != InputCheck.Error.NONE && val2 != InputCheck.Error.EMPTY)
                         {
                             individualSettingDataReader.Close();
@@ -211,7 +211,7 @@ namespace NrGwKitting
                         }
 
                         // An empty MAC is allowed; a given one must be 12 hex digits, as in the grid.
-                        val2 = InputCheck.MacFormatCheck(val[7], 12); //MACアドレス
+                        val2 = InputCheck.MacFormatCheck(val[7], IndividualSettingData.MACADDRESS_MAX); //MACアドレス
                         if (val2 != InputCheck.Error.NONE && val2 != InputCheck.Error.EMPTY)
                         {
                             individualSettingDataReader.Close();

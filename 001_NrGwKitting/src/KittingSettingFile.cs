@@ -64,17 +64,13 @@ namespace NrGwKitting
             // The settings file is looked up in the program's base directory, so the result does
             // not depend on the current working directory.
             string filename = AppDomain.CurrentDomain.BaseDirectory + KITTINGFILENAME;
-            const int gwRestartTimeMin = 1;
-            const int gwRestartTimeMax = 120;
-            const int ipChangeTimeMin = 1;
-            const int ipChangeTimeMax = 60;
 
             if (!IsFileExist(filename))
             {
                 return false;
             }
             // GWリスタート時間を取得
-            if (!ReadFile(filename, SECTIONSETTING, KEY_GWRESTART, gwRestartTimeMin, gwRestartTimeMax, ref readValue))
+            if (!ReadFile(filename, SECTIONSETTING, KEY_GWRESTART, GlobalData.GWRESTARTMIN, GlobalData.GWRESTARTMAX, ref readValue))
             {
                 // GW再起動時間取得NGであれば、取り込みNG
                 return false;
@@ -83,7 +79,7 @@ namespace NrGwKitting
             gwRestartTime = readValue;
 
             // IPアドレス変更待ち時間を取得
-            if (!ReadFile(filename, SECTIONSETTING, KEY_IPCHANGE, ipChangeTimeMin, ipChangeTimeMax, ref readValue))
+            if (!ReadFile(filename, SECTIONSETTING, KEY_IPCHANGE, GlobalData.IPCHANGEMIN, GlobalData.IPCHANGEMAX, ref readValue))
             {
                 // IP変更時間取得NGであれば、取り込みNG
                 return false;

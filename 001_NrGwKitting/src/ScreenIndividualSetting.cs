@@ -368,7 +368,7 @@ namespace NrGwKitting
                             // Exceptions from reading the clipboard are swallowed, so the cell
                             // just keeps its old value.
                             case 3:
-                                error = NrGwCommon.InputCheck.NmsStrFormatCheck(pasteVal, 32, 3);
+                                error = NrGwCommon.InputCheck.NmsStrFormatCheck(pasteVal, IndividualSettingData.SYSTEMINFO_MAX, 3);
                                 if (error == NrGwCommon.InputCheck.Error.NONE)
                                 {
                                     try
@@ -381,7 +381,7 @@ namespace NrGwKitting
                                 }
                                 break;
                             case 4:
-                                error = NrGwCommon.InputCheck.FullWidthStrFormatCheck(pasteVal, 126);
+                                error = NrGwCommon.InputCheck.FullWidthStrFormatCheck(pasteVal, IndividualSettingData.BASENAME_MAX);
                                 if (error == NrGwCommon.InputCheck.Error.NONE)
                                 {
                                     try
@@ -393,7 +393,7 @@ namespace NrGwKitting
                                 }
                                 break;
                             case 5:
-                                error = NrGwCommon.InputCheck.NmsStrFormatCheck(pasteVal, 126, 5);
+                                error = NrGwCommon.InputCheck.NmsStrFormatCheck(pasteVal, IndividualSettingData.GROUPNAME_MAX, 5);
                                 // An empty group name is still accepted on paste, the same as in
                                 // CellValidating. The missing-value check comes later in
                                 // ParamCheckForAutoSetting.
@@ -408,7 +408,7 @@ namespace NrGwKitting
                                 }
                                 break;
                             case 6:
-                                error = InputCheck.NmsStrFormatCheck(pasteVal, 126, 6);
+                                error = InputCheck.NmsStrFormatCheck(pasteVal, IndividualSettingData.PACKAGENAME_MAX, 6);
                                 if (error == NrGwCommon.InputCheck.Error.NONE)
                                 {
                                     try
@@ -420,7 +420,7 @@ namespace NrGwKitting
                                 }
                                 break;
                             case 7:
-                                error = NrGwCommon.InputCheck.FullWidthStrFormatCheck(pasteVal, 126);
+                                error = NrGwCommon.InputCheck.FullWidthStrFormatCheck(pasteVal, IndividualSettingData.MACHINENAME_MAX);
                                 if (error == NrGwCommon.InputCheck.Error.NONE)
                                 {
                                     try
@@ -432,7 +432,7 @@ namespace NrGwKitting
                                 }
                                 break;
                             case 8:
-                                error = NrGwCommon.InputCheck.NmsStrFormatCheck(pasteVal, 126, 8);
+                                error = NrGwCommon.InputCheck.NmsStrFormatCheck(pasteVal, IndividualSettingData.HOSTNAME_MAX, 8);
                                 if ((error == NrGwCommon.InputCheck.Error.NONE) || (error == NrGwCommon.InputCheck.Error.EMPTY))
                                 {
                                     try
@@ -582,7 +582,7 @@ namespace NrGwKitting
                             return false;
                         }
                         
-                        if (NrGwCommon.InputCheck.MacFormatCheck(GlobalData.individualSettingData[i].macaddress, 12) != NrGwCommon.InputCheck.Error.NONE)
+                        if (NrGwCommon.InputCheck.MacFormatCheck(GlobalData.individualSettingData[i].macaddress, IndividualSettingData.MACADDRESS_MAX) != NrGwCommon.InputCheck.Error.NONE)
                         {
                             MessageBox.Show(String.Format("ID:{0} MACアドレスの設定が不正です。", i + 1), "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return false;
@@ -1008,27 +1008,27 @@ namespace NrGwKitting
                     break;
 
                 case 3://システム情報
-                    NrGwCommon.InputCheck.Error error = InputCheck.NmsStrFormatCheck(value.ToString(), 32, 3);//最大文字数と　id
+                    NrGwCommon.InputCheck.Error error = InputCheck.NmsStrFormatCheck(value.ToString(), IndividualSettingData.SYSTEMINFO_MAX, 3);//最大文字数と　id
                     if (error != NrGwCommon.InputCheck.Error.NONE)
                     {
-                        MessageBoxShow(error, 32);
+                        MessageBoxShow(error, IndividualSettingData.SYSTEMINFO_MAX);
                         e.Cancel = true;
                     }
 
                     break;
 
                 case 4://拠点名
-                    error = NrGwCommon.InputCheck.FullWidthStrFormatCheck(value.ToString(), 126);//最大文字数
+                    error = NrGwCommon.InputCheck.FullWidthStrFormatCheck(value.ToString(), IndividualSettingData.BASENAME_MAX);//最大文字数
                     if (error != NrGwCommon.InputCheck.Error.NONE)
                     {
-                        MessageBoxShow(error, 126);
+                        MessageBoxShow(error, IndividualSettingData.BASENAME_MAX);
                         e.Cancel = true;
                     }
 
                     break;
 
                 case 5://グループ名
-                    error = NrGwCommon.InputCheck.NmsStrFormatCheck(value.ToString(), 126, 5);
+                    error = NrGwCommon.InputCheck.NmsStrFormatCheck(value.ToString(), IndividualSettingData.GROUPNAME_MAX, 5);
                     // An empty group is not an editing error: the cell may be left. It only clears
                     // groupValid so auto setting is not enabled because of it.
                     if (error == NrGwCommon.InputCheck.Error.EMPTY)
@@ -1038,7 +1038,7 @@ namespace NrGwKitting
 
                     if ((error != NrGwCommon.InputCheck.Error.NONE) && (error != NrGwCommon.InputCheck.Error.EMPTY))
                     {
-                        MessageBoxShow(error, 126);
+                        MessageBoxShow(error, IndividualSettingData.GROUPNAME_MAX);
                         e.Cancel = true;
                     }
 
@@ -1058,26 +1058,26 @@ namespace NrGwKitting
                     break;
 
                 case 6://パッケージ名
-                    error = InputCheck.NmsStrFormatCheck(value.ToString(), 126, 6);
+                    error = InputCheck.NmsStrFormatCheck(value.ToString(), IndividualSettingData.PACKAGENAME_MAX, 6);
                     if (error != NrGwCommon.InputCheck.Error.NONE)
                     {
-                        MessageBoxShow(error, 126);
+                        MessageBoxShow(error, IndividualSettingData.PACKAGENAME_MAX);
                         e.Cancel = true;
                     }
                     break;
 
                 case 7://機器名称
-                    error = NrGwCommon.InputCheck.FullWidthStrFormatCheck(value.ToString(), 126);
+                    error = NrGwCommon.InputCheck.FullWidthStrFormatCheck(value.ToString(), IndividualSettingData.MACHINENAME_MAX);
                     if (error != NrGwCommon.InputCheck.Error.NONE)
                     {
-                        MessageBoxShow(error, 126);
+                        MessageBoxShow(error, IndividualSettingData.MACHINENAME_MAX);
                         e.Cancel = true;
                     }
  
                     break;
 
                 case 8://ホスト名
-                    error = NrGwCommon.InputCheck.NmsStrFormatCheck(value.ToString(), 126, 8);
+                    error = NrGwCommon.InputCheck.NmsStrFormatCheck(value.ToString(), IndividualSettingData.HOSTNAME_MAX, 8);
                     // An empty host clears hostValidated, not hostValid, so a host validated
                     // earlier still counts toward enabling the start button.
                     if (error == NrGwCommon.InputCheck.Error.EMPTY)
@@ -1086,7 +1086,7 @@ namespace NrGwKitting
                     }
                     if ((error != NrGwCommon.InputCheck.Error.NONE) && (error != NrGwCommon.InputCheck.Error.EMPTY))
                     {
-                        MessageBoxShow(error, 126);
+                        MessageBoxShow(error, IndividualSettingData.HOSTNAME_MAX);
                         e.Cancel = true;
                     }
 
@@ -1105,13 +1105,13 @@ namespace NrGwKitting
                 case 9://MACアドレス
                     if (GlobalData.macAddressMode)
                     {
-                        error = NrGwCommon.InputCheck.MacFormatCheck(value.ToString(), 12);
+                        error = NrGwCommon.InputCheck.MacFormatCheck(value.ToString(), IndividualSettingData.MACADDRESS_MAX);
 
                         // An empty MAC is allowed while editing. The required-MAC rule is enforced
                         // in ParamCheckForAutoSetting.
                         if ((error != NrGwCommon.InputCheck.Error.NONE) && (error != NrGwCommon.InputCheck.Error.EMPTY))
                         {
-                            MessageBoxShow(error, 12);
+                            MessageBoxShow(error, IndividualSettingData.MACADDRESS_MAX);
                             e.Cancel = true;
                         }
 

@@ -168,7 +168,7 @@ namespace NrGwKitting
             {
                 // The accepted range is 0 to 65535, so Int32.Parse cannot overflow on a value that
                 // passes.
-                InputCheck.Error ret = InputCheck.NumCheck(str, 65535, 0);
+                InputCheck.Error ret = InputCheck.NumCheck(str, CommonSettingData.PORTMAX, CommonSettingData.PORTMIN);
                 if (ret == InputCheck.Error.NONE)
                 {
                     portnum = Int32.Parse(str);
@@ -190,14 +190,14 @@ namespace NrGwKitting
             if (str != "")
             {
                 // SAME means the entry matched "admin"; it is accepted like a normal name.
-                InputCheck.Error ret = InputCheck.UserCheck(str, 24, "admin");
+                InputCheck.Error ret = InputCheck.UserCheck(str, CommonSettingData.ADMINUSERMAX, "admin");
                 switch (ret)
                 {
                     case InputCheck.Error.NONE:
                         user = str;
                         break;
                     case InputCheck.Error.OVER:
-                        MessageBox.Show("文字数オーバーです。入力できる文字数は" + 24.ToString() + "文字以内までです。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("文字数オーバーです。入力できる文字数は" + CommonSettingData.ADMINUSERMAX.ToString() + "文字以内までです。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         e.Cancel = true;
                         break;
                     case InputCheck.Error.FORMAT:
@@ -224,14 +224,14 @@ namespace NrGwKitting
                 // Lengths run from 3 to 24 characters. SAME means the entry matched
                 // "Admin1234", which is accepted only when an admin user and password are
                 // configured.
-                InputCheck.Error ret =InputCheck.PasswordCheck(str, 24, 3, "Admin1234");
+                InputCheck.Error ret =InputCheck.PasswordCheck(str, CommonSettingData.ADMINPASSMAX, CommonSettingData.ADMINPASSMIN, "Admin1234");
                 switch (ret)
                 {
                     case InputCheck.Error.NONE:
                         pass = str;
                         break;
                     case InputCheck.Error.OVER:
-                        MessageBox.Show("文字数オーバーです。" + 3.ToString() + "文字以上" + 24.ToString() + "文字以内で入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("文字数オーバーです。" + CommonSettingData.ADMINPASSMIN.ToString() + "文字以上" + CommonSettingData.ADMINPASSMAX.ToString() + "文字以内で入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         e.Cancel = true;
                         break;
                     case InputCheck.Error.FORMAT:
