@@ -18,12 +18,12 @@ namespace NrGwKitting
         /// </summary>
         private void sFTPPortNumValue_Validating(object sender, CancelEventArgs e)
         {
-            InputCheck.Error num_result = NrGwCommon.InputCheck.NumCheck(((TextBox)sender).Text, 65535, 0);
+            InputCheck.Error num_result = NrGwCommon.InputCheck.NumCheck(((TextBox)sender).Text, CommonSettingData.SFTPPORTMAX, CommonSettingData.SFTPPORTMIN);
 
             switch(num_result)
             {
                 case InputCheck.Error.OVER:
-                    MessageBoxOver(65535, 0);
+                    MessageBoxOver(CommonSettingData.SFTPPORTMAX, CommonSettingData.SFTPPORTMIN);
                     e.Cancel = true;
                     break;
                 case InputCheck.Error.FORMAT:
@@ -41,11 +41,11 @@ namespace NrGwKitting
 
         private void sftpUserValue_Validating(object sender, CancelEventArgs e)
         {
-            InputCheck.Error chek_result = NrGwCommon.InputCheck.SftpUserPasswordCheck(((TextBox)sender).Text, 20, 1);
-            switch(chek_result)
+            InputCheck.Error check_result = NrGwCommon.InputCheck.SftpUserPasswordCheck(((TextBox)sender).Text, CommonSettingData.SFTPUSERMAX, 1);
+            switch(check_result)
             {
                 case InputCheck.Error.OVER:
-                    MessageBoxOver(20);
+                    MessageBoxOver(CommonSettingData.SFTPUSERMAX);
                     e.Cancel = true;
                     break;
                 case InputCheck.Error.FORMAT:
@@ -63,11 +63,11 @@ namespace NrGwKitting
 
         private void sftpPasswordValue_Validating(object sender, CancelEventArgs e)
         {
-            InputCheck.Error chek_result = NrGwCommon.InputCheck.SftpUserPasswordCheck(((TextBox)sender).Text, 16, 0);
-            switch (chek_result)
+            InputCheck.Error check_result = NrGwCommon.InputCheck.SftpUserPasswordCheck(((TextBox)sender).Text, CommonSettingData.SFTPPASSMAX, CommonSettingData.SFTPPASSMIN);
+            switch (check_result)
             {
                 case InputCheck.Error.OVER:
-                    MessageBoxOver(16);
+                    MessageBoxOver(CommonSettingData.SFTPPASSMAX);
                     e.Cancel = true;
                     break;
                 case InputCheck.Error.FORMAT:
@@ -97,11 +97,11 @@ namespace NrGwKitting
             // textboxの入力値
             string data = ((TextBox)sender).Text;
             // ファイル名のチェック（文字数は128文字、ここに渡される文字数は拡張子も含む）
-            InputCheck.Error chek_result = NrGwCommon.InputCheck.FileNameCheck(data, 128);
-            switch (chek_result)
+            InputCheck.Error check_result = NrGwCommon.InputCheck.FileNameCheck(data, CommonSettingData.FIRMWAREMAX);
+            switch (check_result)
             {
                 case InputCheck.Error.OVER:
-                    MessageBoxOver(128);
+                    MessageBoxOver(CommonSettingData.FIRMWAREMAX);
                     e.Cancel = true;
                     break;
                 case InputCheck.Error.FORMAT:

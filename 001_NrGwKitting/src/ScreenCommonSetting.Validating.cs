@@ -1,11 +1,233 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using NrGwCommon;
 using static NrGwCommon.InputCheck;
 
 namespace NrGwKitting
 {
     public partial class ScreenCommonSetting : UserControl
     {
+        /// <summary>
+        /// Validating handlers: setting e.Cancel keeps focus in the box until the text passes,
+        /// which is what lets SaveCommonconfig parse without further checks. The APN is limited to
+        /// 32 characters. The 999 passed as the third argument is used as given.
+        /// </summary>
+        private void apnValue_Validating(object sender, CancelEventArgs e)
+        {
+            switch (InputCheck.NmsStrFormatCheck(((TextBox)sender).Text, CommonSettingData.APNMAX, 999))
+            {
+                case Error.OVER:
+                    MessageBoxOver(CommonSettingData.APNMAX);
+                    e.Cancel = true;
+                    break;
+                case Error.FORMAT:
+                    MessageBoxFormat();
+                    e.Cancel = true;
+                    break;
+                case Error.NONE:
+                    break;
+                default:
+                    MessageBoxOther();
+                    e.Cancel = true;
+                    break;
+
+            }
+        }
+
+        /// <summary>
+        /// The APN user name is limited to 32 characters and must pass the common user name format.
+        /// </summary>
+        private void apnUserValue_Validating(object sender, CancelEventArgs e)
+        {
+            switch (InputCheck.CommonUsernameFormatCheck(((TextBox)sender).Text, CommonSettingData.APNUSERMAX))
+            {
+                case Error.OVER:
+                    MessageBoxOver(CommonSettingData.APNUSERMAX);
+                    e.Cancel = true;
+                    break;
+                case Error.FORMAT:
+                    MessageBoxFormat();
+                    e.Cancel = true;
+                    break;
+                case Error.NONE:
+                    break;
+                default:
+                    MessageBoxOther();
+                    e.Cancel = true;
+                    break;
+
+            }
+        }
+
+        private void apnPasswordValue_Validating(object sender, CancelEventArgs e)
+        {
+            // The APN password is limited to 32 characters. NOSATISFIED is rejected with its own
+            // message.
+            switch (InputCheck.SimplePasswordCheck(((TextBox)sender).Text, CommonSettingData.APNPASSMAX, CommonSettingData.APNPASSMIN))
+            {
+                case Error.OVER:
+                    MessageBoxOver(CommonSettingData.APNPASSMAX);
+                    e.Cancel = true;
+                    break;
+                case Error.FORMAT:
+                    MessageBoxFormat();
+                    e.Cancel = true;
+                    break;
+                case Error.NOSATISFIED:
+                    MessageBoxNoSatisfied();
+                    e.Cancel = true;
+                    break;
+                case Error.NONE:
+                    break;
+                default:
+                    MessageBoxOther();
+                    e.Cancel = true;
+                    break;
+
+            }
+        }
+
+        /// <summary>
+        /// The flash mode field accepts whole numbers from -1 to 3600000. The same bounds are
+        /// passed to the message so it shows the allowed range.
+        /// </summary>
+        private void flashModeValue_Validating(object sender, CancelEventArgs e)
+        {
+            switch (InputCheck.NumCheck(((TextBox)sender).Text, CommonSettingData.FLUSHMODEMAX, CommonSettingData.FLUSHMODEMIN))
+            {
+                case Error.OVER:
+                    MessageBoxOver(CommonSettingData.FLUSHMODEMAX, CommonSettingData.FLUSHMODEMIN);
+                    e.Cancel = true;
+                    break;
+                case Error.FORMAT:
+                    MessageBoxFormat();
+                    e.Cancel = true;
+                    break;
+                case Error.NONE:
+                    break;
+                default:
+                    MessageBoxOther();
+                    e.Cancel = true;
+                    break;
+
+            }
+        }
+
+        private void flashCycleValue_Validating(object sender, CancelEventArgs e)
+        {
+            // The flash cycle field accepts 1 to 10000. Zero is rejected.
+            switch (InputCheck.NumCheck(((TextBox)sender).Text, CommonSettingData.FLUSHCYCLEMAX, CommonSettingData.FLUSHCYCLEMIN))
+            {
+                case Error.OVER:
+                    MessageBoxOver(CommonSettingData.FLUSHCYCLEMAX, CommonSettingData.FLUSHCYCLEMIN);
+                    e.Cancel = true;
+                    break;
+                case Error.FORMAT:
+                    MessageBoxFormat();
+                    e.Cancel = true;
+                    break;
+                case Error.NONE:
+                    break;
+                default:
+                    MessageBoxOther();
+                    e.Cancel = true;
+                    break;
+
+            }
+        }
+
+        private void ledOffValue_Validating(object sender, CancelEventArgs e)
+        {
+            // The LED off time accepts 1 to 1000.
+            switch (InputCheck.NumCheck(((TextBox)sender).Text, CommonSettingData.LEDOFFMAX, CommonSettingData.LEDOFFMIN))
+            {
+                case Error.OVER:
+                    MessageBoxOver(CommonSettingData.LEDOFFMAX, CommonSettingData.LEDOFFMIN);
+                    e.Cancel = true;
+                    break;
+                case Error.FORMAT:
+                    MessageBoxFormat();
+                    e.Cancel = true;
+                    break;
+                case Error.NONE:
+                    break;
+                default:
+                    MessageBoxOther();
+                    e.Cancel = true;
+                    break;
+
+            }
+        }
+
+        private void ledOnValue_Validating(object sender, CancelEventArgs e)
+        {
+            // The LED on time accepts 1 to 1000, the same range as the off time.
+            switch (InputCheck.NumCheck(((TextBox)sender).Text, CommonSettingData.LEDONMAX, CommonSettingData.LEDONMIN))
+            {
+                case Error.OVER:
+                    MessageBoxOver(CommonSettingData.LEDONMAX, CommonSettingData.LEDONMIN);
+                    e.Cancel = true;
+                    break;
+                case Error.FORMAT:
+                    MessageBoxFormat();
+                    e.Cancel = true;
+                    break;
+                case Error.NONE:
+                    break;
+                default:
+                    MessageBoxOther();
+                    e.Cancel = true;
+                    break;
+
+            }
+        }
+
+        private void lightOffLv4Value_Validating(object sender, CancelEventArgs e)
+        {
+            // Light-off level fields accept only 0 to 4, matching the five signal levels Lv0 to
+            // Lv4.
+            switch (InputCheck.NumCheck(((TextBox)sender).Text, CommonSettingData.LIGHTOFFLV4MAX, CommonSettingData.LIGHTOFFLV4MIN))
+            {
+                case Error.OVER:
+                    MessageBoxOver(CommonSettingData.LIGHTOFFLV4MAX, CommonSettingData.LIGHTOFFLV4MIN);
+                    e.Cancel = true;
+                    break;
+                case Error.FORMAT:
+                    MessageBoxFormat();
+                    e.Cancel = true;
+                    break;
+                case Error.NONE:
+                    break;
+                default:
+                    MessageBoxOther();
+                    e.Cancel = true;
+                    break;
+
+            }
+        }
+
+        private void lightOffLv3Value_Validating(object sender, CancelEventArgs e)
+        {
+            switch (InputCheck.NumCheck(((TextBox)sender).Text, CommonSettingData.LIGHTOFFLV3MAX, CommonSettingData.LIGHTOFFLV3MIN))
+            {
+                case Error.OVER:
+                    MessageBoxOver(CommonSettingData.LIGHTOFFLV3MAX, CommonSettingData.LIGHTOFFLV3MIN);
+                    e.Cancel = true;
+                    break;
+                case Error.FORMAT:
+                    MessageBoxFormat();
+                    e.Cancel = true;
+                    break;
+                case Error.NONE:
+                    break;
+                default:
+                    MessageBoxOther();
+                    e.Cancel = true;
+                    break;
+
+            }
+        }
+
         /// <summary>
         /// The light-off levels are plain numbers. NumCheck takes the upper bound first and the
         /// lower bound second, so 4, 0 allows 0 through 4. The same pair is passed to the message
@@ -16,11 +238,11 @@ namespace NrGwKitting
             // The handler casts sender to TextBox, so it must only be wired to TextBox controls.
             // Any other control type would throw here.
             var text = ((TextBox)sender).Text;
-            Error ans = NumCheck(text, 4, 0);
+            Error ans = NumCheck(text, CommonSettingData.LIGHTOFFLV2MAX, CommonSettingData.LIGHTOFFLV2MIN);
             switch (ans)
             {
              case Error.OVER:
-                MessageBoxOver(4, 0);
+                MessageBoxOver(CommonSettingData.LIGHTOFFLV2MAX, CommonSettingData.LIGHTOFFLV2MIN);
                 e.Cancel = true;
                 break;
             case Error.FORMAT:
@@ -39,11 +261,11 @@ namespace NrGwKitting
         private void lightOffLv1Value_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = NumCheck(text, 4, 0);
+            Error ans = NumCheck(text, CommonSettingData.LIGHTOFFLV1MAX, CommonSettingData.LIGHTOFFLV1MIN);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(4, 0);
+                    MessageBoxOver(CommonSettingData.LIGHTOFFLV1MAX, CommonSettingData.LIGHTOFFLV1MIN);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -62,11 +284,11 @@ namespace NrGwKitting
         private void lightOffLv0Value_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = NumCheck(text, 4, 0);
+            Error ans = NumCheck(text, CommonSettingData.LIGHTOFFLV0MAX, CommonSettingData.LIGHTOFFLV0MIN);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(4, 0);
+                    MessageBoxOver(CommonSettingData.LIGHTOFFLV0MAX, CommonSettingData.LIGHTOFFLV0MIN);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -606,11 +828,11 @@ namespace NrGwKitting
         private void adminUserValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = UserCheck(text, 24, "admin");
+            Error ans = UserCheck(text, CommonSettingData.ADMINUSERMAX, "admin");
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(24);
+                    MessageBoxOver(CommonSettingData.ADMINUSERMAX);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -636,7 +858,7 @@ namespace NrGwKitting
             var text = ((TextBox)sender).Text;
             // The arguments are 24 as the upper length and 3 as the lower length, followed by the
             // factory value to compare against.
-            Error ans = PasswordCheck(text, 24, 3, "Admin1234");
+            Error ans = PasswordCheck(text, CommonSettingData.ADMINPASSMAX, CommonSettingData.ADMINPASSMIN, "Admin1234");
             switch (ans)
             {
                 case Error.SAME:
@@ -644,7 +866,7 @@ namespace NrGwKitting
                     e.Cancel = true;
                     break;
                 case Error.OVER:
-                    MessageBoxOver(24, 3);
+                    MessageBoxOver(CommonSettingData.ADMINPASSMAX, CommonSettingData.ADMINPASSMIN);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -669,11 +891,11 @@ namespace NrGwKitting
         private void ethUserValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = UserCheck(text, 24, "normal");
+            Error ans = UserCheck(text, CommonSettingData.NORMALUSERMAX, "normal");
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(24);
+                    MessageBoxOver(CommonSettingData.NORMALUSERMAX);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -697,7 +919,7 @@ namespace NrGwKitting
         private void ethPasswordValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = PasswordCheck(text, 24, 3, "Normal1234");
+            Error ans = PasswordCheck(text, CommonSettingData.NORMALPASSMAX, CommonSettingData.NORMALPASSMIN, "Normal1234");
             switch (ans)
             {
                 case Error.SAME:
@@ -705,7 +927,7 @@ namespace NrGwKitting
                     e.Cancel = true;
                     break;
                 case Error.OVER:
-                    MessageBoxOver(24, 3);
+                    MessageBoxOver(CommonSettingData.NORMALPASSMAX, CommonSettingData.NORMALPASSMIN);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -731,11 +953,11 @@ namespace NrGwKitting
         private void LeasePeriodValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = NumCheck(text, 86400, 60);
+            Error ans = NumCheck(text, CommonSettingData.LEASEMAX, CommonSettingData.LEASEMIN);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(86400, 60);
+                    MessageBoxOver(CommonSettingData.LEASEMAX, CommonSettingData.LEASEMIN);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -800,11 +1022,11 @@ namespace NrGwKitting
         private void LinkDetectionTimeValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = NumCheck(text, 60, 0);
+            Error ans = NumCheck(text, CommonSettingData.LINKDETECTMAX, CommonSettingData.LINKDETECTMIN);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(60, 0);
+                    MessageBoxOver(CommonSettingData.LINKDETECTMAX, CommonSettingData.LINKDETECTMIN);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -850,13 +1072,13 @@ namespace NrGwKitting
             if (e.ColumnIndex == 3)
             {
                 // The upper bound 65535 is the highest 16-bit port number.
-                Error ans = NumCheck(e.FormattedValue.ToString(), 65535, 0);
+                Error ans = NumCheck(e.FormattedValue.ToString(), CommonSettingData.MAPPINGPORTMAX, CommonSettingData.MAPPINGPORTMIN);
                 // Each accepted or rejected case returns. Control reaches the generic message
                 // below only for a result not listed here, which is then rejected.
                 switch (ans)
                 {
                     case Error.OVER:
-                        MessageBoxOver(65535, 0);
+                        MessageBoxOver(CommonSettingData.MAPPINGPORTMAX, CommonSettingData.MAPPINGPORTMIN);
                         e.Cancel = true;
                         return;
                     case Error.FORMAT:
@@ -878,11 +1100,11 @@ namespace NrGwKitting
         private void SSHPortNumValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = NumCheck(text, 65535, 0);
+            Error ans = NumCheck(text, CommonSettingData.SSHPORTMAX, CommonSettingData.SSHPORTMIN);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(65535, 0);
+                    MessageBoxOver(CommonSettingData.SSHPORTMAX, CommonSettingData.SSHPORTMIN);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -904,11 +1126,11 @@ namespace NrGwKitting
         private void ACSURLValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = UrlCheck(text, 126);
+            Error ans = UrlCheck(text, CommonSettingData.URLMAX);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(126);
+                    MessageBoxOver(CommonSettingData.URLMAX);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -931,11 +1153,11 @@ namespace NrGwKitting
         private void ACSUserValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = CommonStrFormatCheck(text, 62);
+            Error ans = CommonStrFormatCheck(text, CommonSettingData.ACSUSERMAX);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(62);
+                    MessageBoxOver(CommonSettingData.ACSUSERMAX);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -958,11 +1180,11 @@ namespace NrGwKitting
         private void ACSPasswordValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = PasswordCheck(text, 62, 3, null);
+            Error ans = PasswordCheck(text, CommonSettingData.ACSPASSMAX, CommonSettingData.ACSPASSMIN, null);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(62);
+                    MessageBoxOver(CommonSettingData.ACSPASSMAX);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -989,11 +1211,11 @@ namespace NrGwKitting
         private void certificateValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = FileNameCheck(text, 128);
+            Error ans = FileNameCheck(text, CommonSettingData.CERTIFICATEMAX);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(128);
+                    MessageBoxOver(CommonSettingData.CERTIFICATEMAX);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -1016,11 +1238,11 @@ namespace NrGwKitting
         private void RegularConnectionIntervalValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = NumCheck(text, 86400, 1);
+            Error ans = NumCheck(text, CommonSettingData.CONNECTIONINTERVALMAX, CommonSettingData.CONNECTIONINTERVALMIN);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(86400, 1);
+                    MessageBoxOver(CommonSettingData.CONNECTIONINTERVALMAX, CommonSettingData.CONNECTIONINTERVALMIN);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
@@ -1042,11 +1264,11 @@ namespace NrGwKitting
         private void httpsPortNumValue_Validating(object sender, CancelEventArgs e)
         {
             var text = ((TextBox)sender).Text;
-            Error ans = NumCheck(text, 65535, 0);
+            Error ans = NumCheck(text, CommonSettingData.HTTPSPORTMAX, CommonSettingData.HTTPSPORTMIN);
             switch (ans)
             {
                 case Error.OVER:
-                    MessageBoxOver(65535, 0);
+                    MessageBoxOver(CommonSettingData.HTTPSPORTMAX, CommonSettingData.HTTPSPORTMIN);
                     e.Cancel = true;
                     break;
                 case Error.FORMAT:
