@@ -457,42 +457,42 @@ namespace NrGwKitting
                 // Finds the bounding box of the selection: smallest and largest row and column.
                 // Example: cells (2,3) and (4,3) give a row span of 2, which counts as a
                 // multi-cell copy.
-                int totalNum = int.MaxValue;
+                int smallestRow = int.MaxValue;
                 int largestRow = 0;
-                int totalNum2 = int.MaxValue;
-                int largestCol2 = 0;
-                int num2;
-                int num = 0;
+                int smallestCol = int.MaxValue;
+                int largestCol = 0;
+                int rowSpan;
+                int count = 0;
 
                 foreach (DataGridViewCell cell in this.dataGridView1.SelectedCells)
                 {
-                    if (cell.RowIndex < totalNum)
+                    if (cell.RowIndex < smallestRow)
                     {
-                        totalNum = cell.RowIndex;
+                        smallestRow = cell.RowIndex;
                     }
-                    if (cell.ColumnIndex < totalNum2)
+                    if (cell.ColumnIndex < smallestCol)
                     {
-                        totalNum2 = cell.ColumnIndex;
+                        smallestCol = cell.ColumnIndex;
                     }
                     if (cell.RowIndex > largestRow)
                     {
                         largestRow = cell.RowIndex;
                     }
-                    if (cell.ColumnIndex > largestCol2)
+                    if (cell.ColumnIndex > largestCol)
                     {
-                        largestCol2 = cell.ColumnIndex;
+                        largestCol = cell.ColumnIndex;
                     }
-                    num += 1;
+                    count += 1;
                 }
 
-                int largestCell = largestCol2 - totalNum2;
-                num2 = largestRow - totalNum;
+                int colSpan = largestCol - smallestCol;
+                rowSpan = largestRow - smallestRow;
 
 
 
                 // Only a selection spanning one row and one column sets skipflg to false. That is
                 // what lets the next Ctrl+V keep the clipboard.
-                if (largestCell != 0 || num2 != 0) //選択しているロウ・カラムが1セル以外の場合、通常のコピーをする
+                if (colSpan != 0 || rowSpan != 0) //選択しているロウ・カラムが1セル以外の場合、通常のコピーをする
                 {
                     skipflg = true;
                 }
