@@ -174,7 +174,7 @@ namespace NrGwMaintenance
             // check is made by LoginButton_Click instead.
             if (txt.Text != "")
             {
-                switch (InputCheck.UserCheck(txt.Text, 24, ""))
+                switch (InputCheck.UserCheck(txt.Text, GlobalData.ADMINUSERMAX, ""))
                 {
                     case InputCheck.Error.NONE:
                         // The stored account changes only on a normal result; any other result
@@ -182,7 +182,7 @@ namespace NrGwMaintenance
                         GlobalData.adminUser = AccountValue.Text;
                         break;
                     case InputCheck.Error.OVER:
-                        System.Windows.Forms.MessageBox.Show("文字数オーバーです。入力できる文字数は、" + 24 + "文字以内です。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        System.Windows.Forms.MessageBox.Show("文字数オーバーです。入力できる文字数は、" + GlobalData.ADMINUSERMAX + "文字以内です。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
                     case InputCheck.Error.FORMAT:
@@ -204,13 +204,13 @@ namespace NrGwMaintenance
             {
                 // The limits are 24 characters at most and 3 at least; the last argument is the
                 // value the input may not equal.
-                switch (InputCheck.PasswordCheck(txt.Text, 24, 3, "<INITIAL_PASSWORD>"))
+                switch (InputCheck.PasswordCheck(txt.Text, GlobalData.ADMINPASSWORDMAX, GlobalData.ADMINPASSWORDMIN, "<INITIAL_PASSWORD>"))
                 {
                     case InputCheck.Error.NONE:
                         GlobalData.adminPass = PasswordValue.Text;
                         break;
                     case InputCheck.Error.OVER:
-                        System.Windows.Forms.MessageBox.Show("文字数オーバーです。入力できる文字数は" + 3 + "文字以上" + 24 + "文字以内です。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        System.Windows.Forms.MessageBox.Show("文字数オーバーです。入力できる文字数は" + GlobalData.ADMINPASSWORDMIN + "文字以上" + GlobalData.ADMINPASSWORDMAX + "文字以内です。", "エラー", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
                     case InputCheck.Error.FORMAT:
@@ -258,14 +258,14 @@ namespace NrGwMaintenance
             {
                 // The accepted range is 0 to 65535, both ends included. int.Parse below relies on
                 // NumCheck having already rejected non-numeric text.
-                switch (InputCheck.NumCheck(txt.Text, 65535, 0))
+                switch (InputCheck.NumCheck(txt.Text, GlobalData.PORTMAX, GlobalData.PORTMIN))
                 {
                     case InputCheck.Error.NONE:
                         GlobalData.portnum = int.Parse(portNumValue.Text);
 
                         break;
                     case InputCheck.Error.OVER:
-                        System.Windows.Forms.MessageBox.Show("値が範囲外です。設定できる範囲は" + 0 + "以上、"+ 65535 + "以下です。", "値範囲外", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        System.Windows.Forms.MessageBox.Show("値が範囲外です。設定できる範囲は" + GlobalData.PORTMIN + "以上、"+ GlobalData.PORTMAX + "以下です。", "値範囲外", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;
                         break;
                     case InputCheck.Error.FORMAT:

@@ -684,9 +684,9 @@ namespace NrGwMaintenance
 				return;
             }
 
-			int count = 4;
-			int interval =1;
-			int size = 32;
+			int count = GlobalData.PING_COUNT_DEFAULT;
+			int interval =GlobalData.PING_INTERVAL_DEFAULT;
+			int size = GlobalData.PING_SIZE_DEFAULT;
 			if (pingCount.Text != null && pingCount.Text.Trim().Length > 0)
 			{
 				count = int.Parse(pingCount.Text);
@@ -704,9 +704,9 @@ namespace NrGwMaintenance
 
 			// The size range is checked again here because the button can be clicked without the
 			// field's Validating handler having accepted the value.
-			if (size < 32 || size > 65500)
+			if (size < GlobalData.PING_SIZE_MIN || size > GlobalData.PING_SIZE_MAX)
 			{
-				MessageBoxOver(65500, 32);
+				MessageBoxOver(GlobalData.PING_SIZE_MAX, GlobalData.PING_SIZE_MIN);
 				return;
 			}
 
@@ -733,7 +733,7 @@ namespace NrGwMaintenance
 		/// between probes are one-second sleeps off the UI thread, so a stop request is seen within
 		/// about a second.
 		/// </summary>
-		private async void winPing(string target, int count = 4, int interval = 1, int size = 32)
+		private async void winPing(string target, int count = GlobalData.PING_COUNT_DEFAULT, int interval = GlobalData.PING_INTERVAL_DEFAULT, int size = GlobalData.PING_SIZE_DEFAULT)
 		{
 			// The payload is size bytes of ASCII 'a', within the 32 to 65500 range checked by the
 			// caller.
@@ -778,7 +778,7 @@ namespace NrGwMaintenance
 			long timeaverage = 0;
 			// The minimum starts at int.MaxValue so the first successful reply replaces it. If no
 			// reply succeeds, it is shown as 0.
-			long timeMin = 0x7fffffff;
+			long timeMin = int.MaxValue;
 			long timeMax = 0;
 			foreach (PingReply s in result)
 			{
@@ -818,7 +818,7 @@ namespace NrGwMaintenance
 
 			// The refresh interval must be between 1 and 60 seconds. NONE is the accepted
 			// result, and an empty field resets the interval to 3.
-			var retcd = InputCheck.NumCheck(refleshIntervalValue.Text, 60, 1);
+			var retcd = InputCheck.NumCheck(refleshIntervalValue.Text, GlobalData.INTERVALMAX, GlobalData.INTERVALMIN);
 			switch (retcd)
 			{
 				case InputCheck.Error.NONE:
@@ -828,13 +828,13 @@ namespace NrGwMaintenance
 					}
 					else
 					{
-						GlobalData.refleshInterval = 3;
-						setRefleshIntervalValueText(3);
+						GlobalData.refleshInterval = GlobalData.INTERVAL_DEFAULT;
+						setRefleshIntervalValueText(GlobalData.INTERVAL_DEFAULT);
 					}
 
 					break;
 				case InputCheck.Error.OVER:
-					MessageBoxOver(60, 1);
+					MessageBoxOver(GlobalData.INTERVALMAX, GlobalData.INTERVALMIN);
                     e.Cancel = true;
                     break;
 				case InputCheck.Error.FORMAT:
@@ -851,7 +851,7 @@ namespace NrGwMaintenance
 		public void setRefleshIntervalValueText(int value)
 		{
 			// Values outside 1 to 60 are ignored and the text box keeps its current text.
-			if (1 <= value && value <= 60)
+			if (GlobalData.INTERVALMIN <= value && value <= GlobalData.INTERVALMAX)
 			{
 				refleshIntervalValue.Text = value.ToString();
 			}
@@ -1047,11 +1047,11 @@ namespace NrGwMaintenance
 			TextBox textBox = (TextBox)sender;
 
 			// The port field accepts numbers from 0 to 65535.
-			var retcd = InputCheck.NumCheck(sftpPortValue.Text, 65535, 0);
+			var retcd = InputCheck.NumCheck(sftpPortValue.Text, GlobalData.PORTMAX, GlobalData.PORTMIN);
 			switch (retcd)
 			{
 				case InputCheck.Error.OVER:
-					MessageBoxOver(65535, 0);
+					MessageBoxOver(GlobalData.PORTMAX, GlobalData.PORTMIN);
 					e.Cancel = true;
 					break;
 				case InputCheck.Error.FORMAT:
@@ -1072,11 +1072,11 @@ namespace NrGwMaintenance
 			TextBox textBox = (TextBox)sender;
 
 			// User names are limited to 1 to 20 characters under SftpUserPasswordCheck's rules.
-			var retcd = InputCheck.SftpUserPasswordCheck(textBox.Text, 20, 1);
+			var retcd = InputCheck.SftpUserPasswordCheck(textBox.Text, GlobalData.SFTPUSERMAX, 1);
 			switch (retcd)
 			{
 				case InputCheck.Error.OVER:
-					MessageBoxOver(20, null);
+					MessageBoxOver(GlobalData.SFTPUSERMAX, null);
 					e.Cancel = true;
 					break;
 				case InputCheck.Error.FORMAT:
@@ -1097,11 +1097,11 @@ namespace NrGwMaintenance
 			TextBox textBox = (TextBox)sender;
 
 			// Passwords are limited to 1 to 16 characters under the same check.
-			var retcd = InputCheck.SftpUserPasswordCheck(textBox.Text, 16, 1);
+			var retcd = InputCheck.SftpUserPasswordCheck(textBox.Text, GlobalData.SFTPPASSMAX, 1);
 			switch (retcd)
 			{
 				case InputCheck.Error.OVER:
-					MessageBoxOver(16, null);
+					MessageBoxOver(GlobalData.SFTPPASSMAX, null);
 					e.Cancel = true;
 					break;
 				case InputCheck.Error.FORMAT:
@@ -1162,13 +1162,13 @@ namespace NrGwMaintenance
 			TextBox textBox = (TextBox)sender;
 
 			// The ping count may be any value from 1 up to int.MaxValue.
-			var retcd = InputCheck.NumCheck(pingCount.Text, int.MaxValue, 1);
+			var retcd = InputCheck.NumCheck(pingCount.Text, GlobalData.PING_COUNT_MAX, GlobalData.PING_COUNT_MIN);
 			switch (retcd)
 			{
 				case InputCheck.Error.NONE:
 					break;
 				case InputCheck.Error.OVER:
-					MessageBoxOver(int.MaxValue, 1);
+					MessageBoxOver(GlobalData.PING_COUNT_MAX, GlobalData.PING_COUNT_MIN);
 					e.Cancel = true;
 					break;
 				case InputCheck.Error.FORMAT:
@@ -1186,13 +1186,13 @@ namespace NrGwMaintenance
 		{
 			TextBox textBox = (TextBox)sender;
 
-			var retcd = InputCheck.NumCheck(pingIntervalValue.Text, 2147482, 1);
+			var retcd = InputCheck.NumCheck(pingIntervalValue.Text, GlobalData.PING_INTERVAL_MAX, GlobalData.PING_INTERVAL_MIN);
 			switch (retcd)
 			{
 				case InputCheck.Error.NONE:
 					break;
 				case InputCheck.Error.OVER:
-					MessageBoxOver(2147482, 1);
+					MessageBoxOver(GlobalData.PING_INTERVAL_MAX, GlobalData.PING_INTERVAL_MIN);
 					e.Cancel = true;
 					break;
 				case InputCheck.Error.FORMAT:
@@ -1211,13 +1211,13 @@ namespace NrGwMaintenance
 			TextBox textBox = (TextBox)sender;
 
 			// The payload size range of 32 to 65500 matches the check in sendStartButton_Click.
-			var retcd = InputCheck.NumCheck(pingByteValue.Text, 65500, 32);
+			var retcd = InputCheck.NumCheck(pingByteValue.Text, GlobalData.PING_SIZE_MAX, GlobalData.PING_SIZE_MIN);
 			switch (retcd)
 			{
 				case InputCheck.Error.NONE:
 					break;
 				case InputCheck.Error.OVER:
-					MessageBoxOver(65500, 32);
+					MessageBoxOver(GlobalData.PING_SIZE_MAX, GlobalData.PING_SIZE_MIN);
 					e.Cancel = true;
 					break;
 				case InputCheck.Error.FORMAT:
