@@ -150,7 +150,7 @@ namespace NrGw.Tests
             File.Copy(written, beside, true);
             try
             {
-                Assert.True(Maintenance.MaintenanceSettingFile.Instance().ReadKittingFile());
+                Assert.True(Maintenance.MaintenanceSettingFile.Instance().ReadMaintenanceFile());
             }
             finally
             {

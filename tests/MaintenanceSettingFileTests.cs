@@ -18,10 +18,10 @@ namespace NrGw.Tests
         }
 
         [Fact]
-        public void ReadKittingFile_GoodFileFillsGlobalData()
+        public void ReadMaintenanceFile_GoodFileFillsGlobalData()
         {
             File.WriteAllText(iniPath, GOOD);
-            Assert.True(MaintenanceSettingFile.Instance().ReadKittingFile());
+            Assert.True(MaintenanceSettingFile.Instance().ReadMaintenanceFile());
             Assert.Equal("127.0.0.3", GlobalData.ipAddress);
             Assert.Equal("admin", GlobalData.adminUser);
             Assert.Equal("Kitting#1", GlobalData.adminPass);
@@ -36,17 +36,17 @@ namespace NrGw.Tests
         [InlineData("IpAddress = 127.0.0.3", "IpAddress = 127.0.0.300")]
         [InlineData("SshPort = 58729\n", "")]
         [InlineData("[Setting]", "[Other]")]
-        public void ReadKittingFile_BadValueKeepsEarlierValues(string good, string bad)
+        public void ReadMaintenanceFile_BadValueKeepsEarlierValues(string good, string bad)
         {
             File.WriteAllText(iniPath, GOOD);
-            Assert.True(MaintenanceSettingFile.Instance().ReadKittingFile());
+            Assert.True(MaintenanceSettingFile.Instance().ReadMaintenanceFile());
             File.WriteAllText(iniPath, GOOD.Replace("127.0.0.3", "127.0.0.9").Replace(good.Replace("127.0.0.3", "127.0.0.9"), bad));
-            Assert.False(MaintenanceSettingFile.Instance().ReadKittingFile());
+            Assert.False(MaintenanceSettingFile.Instance().ReadMaintenanceFile());
             Assert.Equal("127.0.0.3", GlobalData.ipAddress);
             Assert.Equal(5, GlobalData.refleshInterval);
 
             File.Delete(iniPath);
-            Assert.False(MaintenanceSettingFile.Instance().ReadKittingFile());
+            Assert.False(MaintenanceSettingFile.Instance().ReadMaintenanceFile());
             Assert.Equal("127.0.0.3", GlobalData.ipAddress);
         }
     }

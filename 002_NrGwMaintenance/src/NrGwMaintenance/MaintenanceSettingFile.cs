@@ -11,7 +11,7 @@ namespace NrGwMaintenance
     /// </summary>
     public class MaintenanceSettingFile
     {
-        const string KITTINGFILENAME = "maintenance.ini";
+        const string MAINTENANCEFILENAME = "maintenance.ini";
 
         const string SECTIONSETTING = "Setting";
 
@@ -36,14 +36,14 @@ namespace NrGwMaintenance
         /// values in place. Keys are read in the order IP, user, password, interval, port, stopping
         /// at the first failure.
         /// </summary>
-        public bool ReadKittingFile()
+        public bool ReadMaintenanceFile()
         {
             int intValue = 0;
             string strValue = "";
 
             // BaseDirectory normally ends with a separator, so plain concatenation puts the file
             // beside the executable.
-            string strKittingFile = AppDomain.CurrentDomain.BaseDirectory + KITTINGFILENAME;
+            string strMaintenanceFile = AppDomain.CurrentDomain.BaseDirectory + MAINTENANCEFILENAME;
 
             //接続データ関連のバックアップ
             string strBkIpAddr = GlobalData.ipAddress;
@@ -53,16 +53,16 @@ namespace NrGwMaintenance
             int intBkPort = GlobalData.portnum;
 
             //①ini fileの存在チェック
-            if (!IsFileExist(strKittingFile)) { return false; }
+            if (!IsFileExist(strMaintenanceFile)) { return false; }
             //②データの形式チェック
-            if (!ReadFileIp(    strKittingFile, SECTIONSETTING, KEY_IPADDR, ref strValue))         { return false; }       else { strBkIpAddr = strValue; }
-            if (!ReadFileUser(  strKittingFile, SECTIONSETTING, KEY_USER, GlobalData.ADMINUSERMAX, ref strValue))      { return false; }       else { strBkUser = strValue; }
-            if (!ReadFilePass(  strKittingFile, SECTIONSETTING, KEY_PASS, GlobalData.ADMINPASSWORDMAX, GlobalData.ADMINPASSWORDMIN, ref strValue)) { return false; } else { strBkPass = strValue;
+            if (!ReadFileIp(    strMaintenanceFile, SECTIONSETTING, KEY_IPADDR, ref strValue))         { return false; }       else { strBkIpAddr = strValue; }
+            if (!ReadFileUser(  strMaintenanceFile, SECTIONSETTING, KEY_USER, GlobalData.ADMINUSERMAX, ref strValue))      { return false; }       else { strBkUser = strValue; }
+            if (!ReadFilePass(  strMaintenanceFile, SECTIONSETTING, KEY_PASS, GlobalData.ADMINPASSWORDMAX, GlobalData.ADMINPASSWORDMIN, ref strValue)) { return false; } else { strBkPass = strValue;
             }
             // intValue is shared by both integer reads. Each call overwrites it only on success,
             // and a failure returns before the value is used.
-            if (!ReadFileInt(   strKittingFile, SECTIONSETTING, KEY_INTERVAL, GlobalData.INTERVALMAX, GlobalData.INTERVALMIN, ref intValue)) { return false; } else { intBkInterval = intValue; }
-            if (!ReadFileInt(   strKittingFile, SECTIONSETTING, KEY_SSHPORT, GlobalData.PORTMAX, GlobalData.PORTMIN, ref intValue)) { return false; } else { intBkPort = intValue; }
+            if (!ReadFileInt(   strMaintenanceFile, SECTIONSETTING, KEY_INTERVAL, GlobalData.INTERVALMAX, GlobalData.INTERVALMIN, ref intValue)) { return false; } else { intBkInterval = intValue; }
+            if (!ReadFileInt(   strMaintenanceFile, SECTIONSETTING, KEY_SSHPORT, GlobalData.PORTMAX, GlobalData.PORTMIN, ref intValue)) { return false; } else { intBkPort = intValue; }
 
             GlobalData.ipAddress = strBkIpAddr;
             GlobalData.adminUser = strBkUser;

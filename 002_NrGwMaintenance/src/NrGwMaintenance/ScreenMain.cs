@@ -15,7 +15,7 @@ namespace NrGwMaintenance
 
             // The settings file must be read before the connection screen is built. The flag tells
             // that screen whether GlobalData holds values loaded from the file.
-            if (MaintenanceSettingFile.Instance().ReadKittingFile())
+            if (MaintenanceSettingFile.Instance().ReadMaintenanceFile())
             {
                 //設定読み込みに成功したら、設定値をテキストに
                 machineconnect = new ScreenMachineConnection(this,true);
